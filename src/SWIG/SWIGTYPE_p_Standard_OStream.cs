@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace SWIG {
+
+/// <summary>
+/// Opaque pointer with no ownership and no Dispose, so this wrapper never frees the native object.
+/// </summary>
+public class SWIGTYPE_p_Standard_OStream {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_Standard_OStream(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_Standard_OStream() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_Standard_OStream obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
