@@ -1,0 +1,92 @@
+// The runtime every generated and hand-written entry shares: export macro, SWIG's exception and
+// string callbacks, and the argument and result conversions of the mapping in DESIGN.md.
+#ifndef BRIBENO691_SWIG_H
+#define BRIBENO691_SWIG_H
+
+#include <new>
+#include <cstdint>
+#include <exception>
+#include <type_traits>
+#include <Standard_Failure.hxx>
+#include <Standard_Transient.hxx>
+#include <Standard_Type.hxx>
+#include <TCollection_AsciiString.hxx>
+#include <TCollection_HAsciiString.hxx>
+
+#define SWIGEXPORT __attribute__((visibility("default")))
+
+enum SwigException { SWIG_Application = 0, SWIG_ArgumentNull = 1 };
+extern "C" void swig_set_pending(int code, const char* message);
+extern "C" char* swig_string(const char* s);
+inline char* swig_string(const TCollection_AsciiString& s) { return swig_string(s.ToCString()); }
+inline char* swig_string(const Handle(TCollection_HAsciiString)& s) { return swig_string(s.IsNull() ? "" : s->ToCString()); }
+
+struct SwigNullArgument {};
+void swig_failure(const Standard_Failure& e);
+
+#define SWIG_TRY try {
+#define SWIG_CATCH } \
+  catch (const Standard_Failure& e) { swig_failure(e); } \
+  catch (const SwigNullArgument&) { swig_set_pending(SWIG_ArgumentNull, "null reference"); } \
+  catch (const std::exception& e) { swig_set_pending(SWIG_Application, e.what()); } \
+  catch (...) { swig_set_pending(SWIG_Application, "unknown native exception"); }
+
+// A value argument: a null pointer where C++ wants a reference becomes ArgumentNullException.
+template <class T> T& swig_ref(void* p) {
+  if (!p) throw SwigNullArgument();
+  return *static_cast<T*>(p);
+}
+
+// A ref bool: the 4-byte .NET value is copied into a Standard_Boolean and written back after the call.
+struct swig_bool {
+  unsigned int* p; Standard_Boolean b;
+  explicit swig_bool(unsigned int* q) : p(q), b(q && *q) {}
+  ~swig_bool() { if (p) *p = b; }
+  operator Standard_Boolean&() { return b; }
+};
+
+// A transient argument: a handle that also binds where C++ wants a non-const Handle(T)& (an out
+// parameter the proxy does not read back) or the object itself by reference.
+template <class H, class T> struct swig_transient {
+  H h;
+  explicit swig_transient(void* p) : h((T*)p) {}
+  operator H&() { return h; }
+  operator T&() { if (h.IsNull()) throw SwigNullArgument(); return *(T*)h.operator->(); }
+};
+
+// One reference added for the pointer handed to C#: a handle built in place and never destroyed.
+inline void* swig_keep(Standard_Transient* p) {
+  if (p) { union { char c[sizeof(Handle(Standard_Transient))]; void* a; } u; new (u.c) Handle(Standard_Transient)(p); }
+  return p;
+}
+
+template <class T> struct swig_is_handle : std::is_base_of<Handle(Standard_Transient), T> {};
+template <class T> struct swig_is_transient : std::is_base_of<Standard_Transient, T> {};
+
+template <class T> typename std::enable_if<swig_is_transient<T>::value, void*>::type swig_new(T* p) { return swig_keep(p); }
+template <class T> typename std::enable_if<!swig_is_transient<T>::value, void*>::type swig_new(T* p) { return (void*)p; }
+
+// A result C# owns: a handle's object with one added reference, a pointer as it is, a value as a heap copy.
+template <class T> typename std::enable_if<swig_is_handle<T>::value, void*>::type swig_own(const T& h) {
+  if (h.IsNull()) return 0;
+  swig_keep(h.operator->());
+  return (void*)h.operator->();
+}
+template <class T> void* swig_own(T* p) { return swig_new(const_cast<typename std::remove_const<T>::type*>(p)); }
+template <class T> typename std::enable_if<!swig_is_handle<T>::value && !std::is_pointer<T>::value, void*>::type swig_own(const T& r) {
+  return new T(r);
+}
+
+// A result C# only views: a handle's raw pointer, or the address of the reference C++ returns.
+template <class T> typename std::enable_if<swig_is_handle<typename std::decay<T>::type>::value, void*>::type swig_view(T&& h) {
+  return h.IsNull() ? 0 : (void*)h.operator->();
+}
+template <class T> void* swig_view(T* p) { return (void*)p; }
+template <class T> typename std::enable_if<!swig_is_handle<typename std::decay<T>::type>::value && std::is_lvalue_reference<T>::value, void*>::type swig_view(T&& r) {
+  return (void*)&r;
+}
+template <class T> typename std::enable_if<!swig_is_handle<typename std::decay<T>::type>::value && !std::is_lvalue_reference<T>::value && !std::is_pointer<T>::value, void*>::type swig_view(T&& r) {
+  return new typename std::decay<T>::type(r);
+}
+
+#endif

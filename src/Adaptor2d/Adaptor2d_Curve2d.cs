@@ -1,0 +1,198 @@
+namespace Adaptor2d {
+
+using System;
+using System.Runtime.InteropServices;
+using SWIG;
+
+/// <summary>
+/// The generic interface of a 2D curve for the algorithms: parameters, evaluation, continuity and
+/// the kind of curve.
+/// </summary>
+public class Adaptor2d_Curve2d : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected object swigParent;
+
+  internal Adaptor2d_Curve2d(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal Adaptor2d_Curve2d(IntPtr cPtr, bool cMemoryOwn, object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) {
+      swigParent = Parent;
+    }
+  }
+
+  internal static HandleRef getCPtr(Adaptor2d_Curve2d obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Adaptor2d_Curve2d() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BribeNo691PINVOKE.delete_Adaptor2d_Curve2d(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public virtual double FirstParameter() {
+    double ret = BribeNo691PINVOKE.Adaptor2d_Curve2d_FirstParameter(swigCPtr);
+    return ret;
+  }
+
+  public virtual double LastParameter() {
+    double ret = BribeNo691PINVOKE.Adaptor2d_Curve2d_LastParameter(swigCPtr);
+    return ret;
+  }
+
+  public virtual SWIG.SWIGTYPE_p_GeomAbs_Shape Continuity() {
+    SWIG.SWIGTYPE_p_GeomAbs_Shape ret = new SWIG.SWIGTYPE_p_GeomAbs_Shape(BribeNo691PINVOKE.Adaptor2d_Curve2d_Continuity(swigCPtr), true);
+    return ret;
+  }
+
+  public virtual int NbIntervals(SWIG.SWIGTYPE_p_GeomAbs_Shape S) {
+    int ret = BribeNo691PINVOKE.Adaptor2d_Curve2d_NbIntervals(swigCPtr, SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(S));
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual void Intervals(SWIG.SWIGTYPE_p_TColStd_Array1OfReal T, SWIG.SWIGTYPE_p_GeomAbs_Shape S) {
+    BribeNo691PINVOKE.Adaptor2d_Curve2d_Intervals(swigCPtr, SWIG.SWIGTYPE_p_TColStd_Array1OfReal.getCPtr(T), SWIG.SWIGTYPE_p_GeomAbs_Shape.getCPtr(S));
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual Adaptor2d_HCurve2d Trim(double First, double Last, double Tol) {
+    Adaptor2d_HCurve2d ret = new Adaptor2d_HCurve2d(BribeNo691PINVOKE.Adaptor2d_Curve2d_Trim(swigCPtr, First, Last, Tol), true);
+    return ret;
+  }
+
+  public virtual bool IsClosed() {
+    bool ret = BribeNo691PINVOKE.Adaptor2d_Curve2d_IsClosed(swigCPtr);
+    return ret;
+  }
+
+  public virtual bool IsPeriodic() {
+    bool ret = BribeNo691PINVOKE.Adaptor2d_Curve2d_IsPeriodic(swigCPtr);
+    return ret;
+  }
+
+  public virtual double Period() {
+    double ret = BribeNo691PINVOKE.Adaptor2d_Curve2d_Period(swigCPtr);
+    return ret;
+  }
+
+  public virtual gp.gp_Pnt2d Value(double U) {
+    gp.gp_Pnt2d ret = new gp.gp_Pnt2d(BribeNo691PINVOKE.Adaptor2d_Curve2d_Value(swigCPtr, U), true);
+    return ret;
+  }
+
+  public virtual void D0(double U, ref gp.gp_Pnt2d P) {
+    BribeNo691PINVOKE.Adaptor2d_Curve2d_D0(swigCPtr, U, gp.gp_Pnt2d.getCPtr(P));
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void D1(double U, ref gp.gp_Pnt2d P, ref gp.gp_Vec2d V) {
+    BribeNo691PINVOKE.Adaptor2d_Curve2d_D1(swigCPtr, U, gp.gp_Pnt2d.getCPtr(P), gp.gp_Vec2d.getCPtr(V));
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void D2(double U, ref gp.gp_Pnt2d P, ref gp.gp_Vec2d V1, ref gp.gp_Vec2d V2) {
+    BribeNo691PINVOKE.Adaptor2d_Curve2d_D2(swigCPtr, U, gp.gp_Pnt2d.getCPtr(P), gp.gp_Vec2d.getCPtr(V1), gp.gp_Vec2d.getCPtr(V2));
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void D3(double U, ref gp.gp_Pnt2d P, ref gp.gp_Vec2d V1, ref gp.gp_Vec2d V2, ref gp.gp_Vec2d V3) {
+    BribeNo691PINVOKE.Adaptor2d_Curve2d_D3(swigCPtr, U, gp.gp_Pnt2d.getCPtr(P), gp.gp_Vec2d.getCPtr(V1), gp.gp_Vec2d.getCPtr(V2), gp.gp_Vec2d.getCPtr(V3));
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual gp.gp_Vec2d DN(double U, int N) {
+    gp.gp_Vec2d ret = new gp.gp_Vec2d(BribeNo691PINVOKE.Adaptor2d_Curve2d_DN(swigCPtr, U, N), true);
+    return ret;
+  }
+
+  public virtual double Resolution(double Ruv) {
+    double ret = BribeNo691PINVOKE.Adaptor2d_Curve2d_Resolution(swigCPtr, Ruv);
+    return ret;
+  }
+
+  public virtual GeomAbs.GeomAbs_CurveType GetCurveType() {
+    GeomAbs.GeomAbs_CurveType ret = (GeomAbs.GeomAbs_CurveType)BribeNo691PINVOKE.Adaptor2d_Curve2d_GetCurveType(swigCPtr);
+    return ret;
+  }
+
+  public virtual gp.gp_Lin2d Line() {
+    gp.gp_Lin2d ret = new gp.gp_Lin2d(BribeNo691PINVOKE.Adaptor2d_Curve2d_Line(swigCPtr), true);
+    return ret;
+  }
+
+  public virtual gp.gp_Circ2d Circle() {
+    gp.gp_Circ2d ret = new gp.gp_Circ2d(BribeNo691PINVOKE.Adaptor2d_Curve2d_Circle(swigCPtr), true);
+    return ret;
+  }
+
+  public virtual gp.gp_Elips2d Ellipse() {
+    gp.gp_Elips2d ret = new gp.gp_Elips2d(BribeNo691PINVOKE.Adaptor2d_Curve2d_Ellipse(swigCPtr), true);
+    return ret;
+  }
+
+  public virtual gp.gp_Hypr2d Hyperbola() {
+    gp.gp_Hypr2d ret = new gp.gp_Hypr2d(BribeNo691PINVOKE.Adaptor2d_Curve2d_Hyperbola(swigCPtr), true);
+    return ret;
+  }
+
+  public virtual gp.gp_Parab2d Parabola() {
+    gp.gp_Parab2d ret = new gp.gp_Parab2d(BribeNo691PINVOKE.Adaptor2d_Curve2d_Parabola(swigCPtr), true);
+    return ret;
+  }
+
+  public virtual int Degree() {
+    int ret = BribeNo691PINVOKE.Adaptor2d_Curve2d_Degree(swigCPtr);
+    return ret;
+  }
+
+  public virtual bool IsRational() {
+    bool ret = BribeNo691PINVOKE.Adaptor2d_Curve2d_IsRational(swigCPtr);
+    return ret;
+  }
+
+  public virtual int NbPoles() {
+    int ret = BribeNo691PINVOKE.Adaptor2d_Curve2d_NbPoles(swigCPtr);
+    return ret;
+  }
+
+  public virtual int NbKnots() {
+    int ret = BribeNo691PINVOKE.Adaptor2d_Curve2d_NbKnots(swigCPtr);
+    return ret;
+  }
+
+  public virtual int NbSamples() {
+    int ret = BribeNo691PINVOKE.Adaptor2d_Curve2d_NbSamples(swigCPtr);
+    return ret;
+  }
+
+  public virtual Geom2d.Geom2d_BezierCurve Bezier() {
+    Geom2d.Geom2d_BezierCurve ret = new Geom2d.Geom2d_BezierCurve(BribeNo691PINVOKE.Adaptor2d_Curve2d_Bezier(swigCPtr), true);
+    return ret;
+  }
+
+  public virtual Geom2d.Geom2d_BSplineCurve BSpline() {
+    Geom2d.Geom2d_BSplineCurve ret = new Geom2d.Geom2d_BSplineCurve(BribeNo691PINVOKE.Adaptor2d_Curve2d_BSpline(swigCPtr), true);
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,77 @@
+namespace gp {
+
+using System;
+using System.Runtime.InteropServices;
+using SWIG;
+
+/// <summary>
+/// A 2D parabola: a mirror axis or 2D coordinate system and a focal length.
+/// </summary>
+public class gp_Parab2d : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected object swigParent;
+
+  internal gp_Parab2d(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal gp_Parab2d(IntPtr cPtr, bool cMemoryOwn, object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) {
+      swigParent = Parent;
+    }
+  }
+
+  internal static HandleRef getCPtr(gp_Parab2d obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~gp_Parab2d() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BribeNo691PINVOKE.delete_gp_Parab2d(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public gp_Parab2d() : this(BribeNo691PINVOKE.new_gp_Parab2d__SWIG_0(), true) {
+  }
+
+  public gp_Parab2d(gp.gp_Ax2d MirrorAxis, double Focal, bool Sense) : this(BribeNo691PINVOKE.new_gp_Parab2d__SWIG_1(gp.gp_Ax2d.getCPtr(MirrorAxis), Focal, Sense), true) {
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public gp_Parab2d(gp.gp_Ax22d A, double Focal) : this(BribeNo691PINVOKE.new_gp_Parab2d__SWIG_2(gp.gp_Ax22d.getCPtr(A), Focal), true) {
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public double Focal() {
+    double ret = BribeNo691PINVOKE.gp_Parab2d_Focal(swigCPtr);
+    return ret;
+  }
+
+  public gp.gp_Pnt2d Location() {
+    gp.gp_Pnt2d ret = new gp.gp_Pnt2d(BribeNo691PINVOKE.gp_Parab2d_Location(swigCPtr), true);
+    return ret;
+  }
+
+  public gp.gp_Ax22d Axis() {
+    gp.gp_Ax22d ret = new gp.gp_Ax22d(BribeNo691PINVOKE.gp_Parab2d_Axis(swigCPtr), true);
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,81 @@
+namespace gp {
+
+using System;
+using System.Runtime.InteropServices;
+using SWIG;
+
+/// <summary>
+/// A 2D vector, held by value as a native gp_Vec2d.
+/// </summary>
+public class gp_Vec2d : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected object swigParent;
+
+  internal gp_Vec2d(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal gp_Vec2d(IntPtr cPtr, bool cMemoryOwn, object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) {
+      swigParent = Parent;
+    }
+  }
+
+  internal static HandleRef getCPtr(gp_Vec2d obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~gp_Vec2d() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BribeNo691PINVOKE.delete_gp_Vec2d(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public gp_Vec2d() : this(BribeNo691PINVOKE.new_gp_Vec2d__SWIG_0(), true) {
+  }
+
+  public gp_Vec2d(gp.gp_Dir2d V) : this(BribeNo691PINVOKE.new_gp_Vec2d__SWIG_1(gp.gp_Dir2d.getCPtr(V)), true) {
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public gp_Vec2d(double Xv, double Yv) : this(BribeNo691PINVOKE.new_gp_Vec2d__SWIG_2(Xv, Yv), true) {
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public gp_Vec2d(gp.gp_Pnt2d P1, gp.gp_Pnt2d P2) : this(BribeNo691PINVOKE.new_gp_Vec2d__SWIG_3(gp.gp_Pnt2d.getCPtr(P1), gp.gp_Pnt2d.getCPtr(P2)), true) {
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public double X() {
+    double ret = BribeNo691PINVOKE.gp_Vec2d_X(swigCPtr);
+    return ret;
+  }
+
+  public double Y() {
+    double ret = BribeNo691PINVOKE.gp_Vec2d_Y(swigCPtr);
+    return ret;
+  }
+
+  public double Magnitude() {
+    double ret = BribeNo691PINVOKE.gp_Vec2d_Magnitude(swigCPtr);
+    return ret;
+  }
+
+}
+
+}
