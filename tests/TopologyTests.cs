@@ -154,6 +154,15 @@ public class TopologyTests {
   }
 
   [Fact]
+  public void AShapeViewKeepsItsBuilderAlive() {
+    TopoDS_Shell shell = Square(0, 1, 0, 1);  // the builder is reachable only through the view
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
+    Assert.Equal(TopAbs_ShapeEnum.TopAbs_SHELL, shell.ShapeType());
+    Assert.Equal(4, Sew(shell).NbFreeEdges());
+  }
+
+  [Fact]
   public void DisconnectedEdgesAreReportedByTheWireStatus() {
     var far = FreeEdges(Sew(Square(5, 6, 0, 1)))[0];
     var wire = new BRepBuilderAPI_MakeWire(FreeEdges(Sew(Square(0, 1, 0, 1)))[0]);
