@@ -23,9 +23,11 @@ public class TopologyTests {
     return new BRepBuilderAPI_MakeSolid(new BRepBuilderAPI_MakeShell(sphere).Shell()).Solid();
   }
 
-  // The kernel's own reading of a shape's boundary: sewing lists the edges that bound only one face.
+  // The kernel's own reading of a shape's boundary: sewing lists the edges that bound only one face,
+  // and in floating-edges mode the edges of a shape without faces (a wire).
   static BRepBuilderAPI_Sewing Sew(params TopoDS_Shape[] shapes) {
     var sewing = new BRepBuilderAPI_Sewing(1e-6);
+    sewing.SetFloatingEdgesMode(true);
     foreach (var s in shapes) sewing.Add(s);
     sewing.Perform();
     return sewing;
@@ -35,15 +37,6 @@ public class TopologyTests {
     var edges = new List<TopoDS_Edge>();
     for (int i = 1; i <= sewing.NbFreeEdges(); i++) edges.Add(sewing.FreeEdge(i));
     return edges;
-  }
-
-  // The edges of a shape without faces (a wire), which sewing takes as floating edges.
-  static List<TopoDS_Edge> EdgesOf(TopoDS_Shape shape) {
-    var sewing = new BRepBuilderAPI_Sewing(1e-6);
-    sewing.SetFloatingEdgesMode(true);
-    sewing.Add(shape);
-    sewing.Perform();
-    return FreeEdges(sewing);
   }
 
   static double MaxX(IEnumerable<TopoDS_Edge> edges) {
@@ -108,7 +101,7 @@ public class TopologyTests {
     var offset = new BRepOffsetAPI_MakeOffset(SquareWire(), GeomAbs.GeomAbs_JoinType.GeomAbs_Intersection);
     offset.Perform(0.25);
     Assert.True(offset.IsDone());
-    Assert.Equal(1.25, MaxX(EdgesOf(offset.Shape())), 9);
+    Assert.Equal(1.25, MaxX(FreeEdges(Sew(offset.Shape()))), 9);
   }
 
   [Fact]
@@ -130,12 +123,12 @@ public class TopologyTests {
     var remove = new BRepTools_ReShape();
     remove.Remove(edges[0]);
     Assert.True(remove.IsRecorded(edges[0]));
-    Assert.Equal(3, EdgesOf(remove.Apply(wire)).Count);
+    Assert.Equal(3, Sew(remove.Apply(wire)).NbFreeEdges());
 
     var replace = new BRepTools_ReShape();
     var far = FreeEdges(Sew(Square(5, 6, 0, 1))).Find(e => MaxX(new[] { e }) > 5.5);
     replace.Replace(edges[0], far);
-    Assert.Equal(6, MaxX(EdgesOf(replace.Apply(wire))), 9);
+    Assert.Equal(6, MaxX(FreeEdges(Sew(replace.Apply(wire)))), 9);
 
     var move = new gp_Trsf();
     move.SetTranslation(new gp_Vec(1, 2, 3));
