@@ -24,6 +24,8 @@ public class LawTests {
     var composite = new Law_Composite(0, 3, 1e-9);
     composite.ChangeLaws().Append(rise);
     composite.ChangeLaws().Append(Linear(1, 2, 3, 1));
+    GC.Collect();  // the proxy of the second law goes; the composite's list keeps the law
+    GC.WaitForPendingFinalizers();
     Assert.Equal(1.5, composite.Value(2), 9);
     composite.D1(2, ref f, ref d);
     Assert.Equal(-0.5, d, 9);

@@ -47,7 +47,10 @@ public class QuantityTests {
     int n1 = 0, n2 = 0, n3 = 0;
     mesh.Triangles().Value(2).Get(ref n1, ref n2, ref n3);
     Assert.Equal(new[] { 1, 3, 4 }, new[] { n1, n2, n3 });
-    Check.Point(mesh.Copy().Nodes().Value(4), 0, 1, 1);
+    TColgp_Array1OfPnt copied = mesh.Copy().Nodes();  // a view that keeps the copy alive
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
+    Check.Point(copied.Value(4), 0, 1, 1);
 
     var polygon = new Poly_Polygon3D(nodes);
     Assert.Equal(4, polygon.NbNodes());
