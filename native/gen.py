@@ -289,6 +289,9 @@ def cpp_entry(e, model, classes, headers):
         expr = "%s::%s(%s)" % (cls, meth, ", ".join(member))
     if e.ret == "void":
         return expr + ";"
+    if e.ret == "ptr" and e.wrap and e.wrap.startswith("SWIGTYPE_p_Handle_"):  # an opaque Handle: a heap copy
+        headers.add(e.wrap[len("SWIGTYPE_p_Handle_"):])
+        return "return (void*)new Handle(%s)(%s);" % (e.wrap[len("SWIGTYPE_p_Handle_"):], expr)
     if e.ret == "ptr":
         return "return %s(%s);" % ("swig_own" if e.own else "swig_view", expr)
     if e.ret == "string":

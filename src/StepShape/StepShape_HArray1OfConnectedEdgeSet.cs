@@ -1,0 +1,38 @@
+namespace StepShape {
+
+using System;
+using SWIG;
+
+/// <summary>
+/// A shared array of STEP connected edge sets.
+/// </summary>
+public class StepShape_HArray1OfConnectedEdgeSet : MMgt.MMgt_TShared {
+  internal StepShape_HArray1OfConnectedEdgeSet(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo691PINVOKE.StepShape_HArray1OfConnectedEdgeSet_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  public static new StepShape_HArray1OfConnectedEdgeSet DownCast(Standard.Standard_Transient T) {
+    StepShape_HArray1OfConnectedEdgeSet ret = new StepShape_HArray1OfConnectedEdgeSet(BribeNo691PINVOKE.StepShape_HArray1OfConnectedEdgeSet_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static new Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo691PINVOKE.StepShape_HArray1OfConnectedEdgeSet_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

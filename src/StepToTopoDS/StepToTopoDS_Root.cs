@@ -1,0 +1,52 @@
+namespace StepToTopoDS {
+
+using System;
+using System.Runtime.InteropServices;
+using SWIG;
+
+/// <summary>
+/// The root of the STEP to topology translators: tells whether the translation is done and its
+/// precision.
+/// </summary>
+public class StepToTopoDS_Root : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected object swigParent;
+
+  internal StepToTopoDS_Root(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal StepToTopoDS_Root(IntPtr cPtr, bool cMemoryOwn, object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) {
+      swigParent = Parent;
+    }
+  }
+
+  internal static HandleRef getCPtr(StepToTopoDS_Root obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~StepToTopoDS_Root() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BribeNo691PINVOKE.delete_StepToTopoDS_Root(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+
+}
