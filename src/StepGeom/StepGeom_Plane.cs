@@ -17,6 +17,9 @@ public class StepGeom_Plane : StepGeom_ElementarySurface {
     checkTransientInheritance();
   }
 
+  public StepGeom_Plane() : this(BribeNo691PINVOKE.new_StepGeom_Plane(), true) {
+  }
+
   public override Standard.Standard_Type DynamicType() {
     Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo691PINVOKE.StepGeom_Plane_DynamicType(swigCPtr), true);
     return ret;

@@ -47,6 +47,11 @@ public class StepToTopoDS_Root : IDisposable {
     }
   }
 
+  public bool IsDone() {
+    bool ret = BribeNo691PINVOKE.StepToTopoDS_Root_IsDone(swigCPtr);
+    return ret;
+  }
+
 }
 
 }

@@ -18,6 +18,9 @@ public class Transfer_TransientProcess : Transfer_ProcessForTransient {
     checkTransientInheritance();
   }
 
+  public Transfer_TransientProcess() : this(BribeNo691PINVOKE.new_Transfer_TransientProcess(), true) {
+  }
+
   public override Standard.Standard_Type DynamicType() {
     Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo691PINVOKE.Transfer_TransientProcess_DynamicType(swigCPtr), true);
     return ret;

@@ -79,6 +79,7 @@ public class XSControl_Reader : IDisposable {
 
   public TopoDS.TopoDS_Shape Shape(int num) {
     TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(BribeNo691PINVOKE.XSControl_Reader_Shape(swigCPtr, num), true);
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
