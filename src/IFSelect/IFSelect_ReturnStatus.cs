@@ -1,7 +1,7 @@
 namespace IFSelect {
 
 /// <summary>
-/// IFSelect_ReturnStatus, with the values of OCE's header.
+/// What a work session's command or a reader's ReadFile returns: nothing done, done, error, fail or stop; the values are OCE's.
 /// </summary>
 public enum IFSelect_ReturnStatus {
   IFSelect_RetVoid,

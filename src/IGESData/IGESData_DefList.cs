@@ -1,7 +1,7 @@
 namespace IGESData {
 
 /// <summary>
-/// IGESData_DefList, with the values of OCE's header.
+/// How an IGES entity's level or view is defined: none, one value, one entity, a list, or in error; the values are OCE's.
 /// </summary>
 public enum IGESData_DefList {
   IGESData_DefNone,

@@ -1,7 +1,7 @@
 namespace IGESData {
 
 /// <summary>
-/// IGESData_DefType, with the values of OCE's header.
+/// How an IGES entity's colour or line font is defined: void, a value, a reference, any, or in error; the values are OCE's.
 /// </summary>
 public enum IGESData_DefType {
   IGESData_DefVoid,

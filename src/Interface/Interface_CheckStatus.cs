@@ -1,7 +1,7 @@
 namespace Interface {
 
 /// <summary>
-/// Interface_CheckStatus, with the values of OCE's header.
+/// The status of a check or of a set of checks: OK, warnings, fails, any, message or none; the values are OCE's.
 /// </summary>
 public enum Interface_CheckStatus {
   Interface_CheckOK,

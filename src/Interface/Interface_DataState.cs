@@ -1,7 +1,7 @@
 namespace Interface {
 
 /// <summary>
-/// Interface_DataState, with the values of OCE's header.
+/// The state of an entity's data in a model: loaded, modified, unloaded, corrected, erroneous or unknown; the values are OCE's.
 /// </summary>
 public enum Interface_DataState {
   Interface_StateOK,

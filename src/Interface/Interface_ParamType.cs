@@ -1,7 +1,7 @@
 namespace Interface {
 
 /// <summary>
-/// Interface_ParamType, with the values of OCE's header.
+/// The type of a parameter read from a file: integer, real, identifier, text, enum, logical, entity, ...; the values are OCE's.
 /// </summary>
 public enum Interface_ParamType {
   Interface_ParamMisc,

@@ -1,7 +1,7 @@
 namespace MoniTool {
 
 /// <summary>
-/// MoniTool_ValueType, with the values of OCE's header.
+/// The kind of a typed value: integer, real, text, enum, logical, entity, ...; the values are OCE's.
 /// </summary>
 public enum MoniTool_ValueType {
   MoniTool_ValueMisc,

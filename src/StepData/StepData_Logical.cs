@@ -1,7 +1,7 @@
 namespace StepData {
 
 /// <summary>
-/// StepData_Logical, with the values of OCE's header.
+/// A STEP logical: false, true or unknown; the values are OCE's.
 /// </summary>
 public enum StepData_Logical {
   StepData_LFalse,

@@ -1,7 +1,7 @@
 namespace StepGeom {
 
 /// <summary>
-/// StepGeom_BSplineCurveForm, with the values of OCE's header.
+/// The form of a STEP B-spline curve: polyline, circular arc, elliptic arc, parabolic arc, hyperbolic arc or unspecified; the values are OCE's.
 /// </summary>
 public enum StepGeom_BSplineCurveForm {
   StepGeom_bscfPolylineForm,

@@ -1,7 +1,7 @@
 namespace StepGeom {
 
 /// <summary>
-/// StepGeom_BSplineSurfaceForm, with the values of OCE's header.
+/// The form of a STEP B-spline surface: plane, cylinder, cone, sphere, torus, ... or unspecified; the values are OCE's.
 /// </summary>
 public enum StepGeom_BSplineSurfaceForm {
   StepGeom_bssfPlaneSurf,

@@ -1,7 +1,7 @@
 namespace StepGeom {
 
 /// <summary>
-/// StepGeom_PreferredSurfaceCurveRepresentation, with the values of OCE's header.
+/// Which representation of a STEP surface curve is preferred: the 3D curve or one of the two pcurves; the values are OCE's.
 /// </summary>
 public enum StepGeom_PreferredSurfaceCurveRepresentation {
   StepGeom_pscrCurve3d,

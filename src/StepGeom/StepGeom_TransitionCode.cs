@@ -1,7 +1,7 @@
 namespace StepGeom {
 
 /// <summary>
-/// StepGeom_TransitionCode, with the values of OCE's header.
+/// How a STEP composite curve segment joins the next one: discontinuous, continuous, tangent or curvature continuous; the values are OCE's.
 /// </summary>
 public enum StepGeom_TransitionCode {
   StepGeom_tcDiscontinuous,

@@ -1,7 +1,7 @@
 namespace StepGeom {
 
 /// <summary>
-/// StepGeom_TrimmingPreference, with the values of OCE's header.
+/// How a STEP trimmed curve is preferably trimmed: by point, by parameter or unspecified; the values are OCE's.
 /// </summary>
 public enum StepGeom_TrimmingPreference {
   StepGeom_tpCartesian,

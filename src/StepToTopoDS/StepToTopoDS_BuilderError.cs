@@ -1,7 +1,7 @@
 namespace StepToTopoDS {
 
 /// <summary>
-/// StepToTopoDS_BuilderError, with the values of OCE's header.
+/// Whether a STEP to topology build is done; the values are OCE's.
 /// </summary>
 public enum StepToTopoDS_BuilderError {
   StepToTopoDS_BuilderDone,

@@ -1,7 +1,7 @@
 namespace StepToTopoDS {
 
 /// <summary>
-/// StepToTopoDS_TranslateFaceError, with the values of OCE's header.
+/// Whether a STEP face translation is done; the values are OCE's.
 /// </summary>
 public enum StepToTopoDS_TranslateFaceError {
   StepToTopoDS_TranslateFaceDone,

@@ -1,7 +1,7 @@
 namespace Transfer {
 
 /// <summary>
-/// Transfer_StatusExec, with the values of OCE's header.
+/// Where a transfer of an entity stands: initial, running, done, error or loop; the values are OCE's.
 /// </summary>
 public enum Transfer_StatusExec {
   Transfer_StatusInitial,

@@ -1,7 +1,7 @@
 namespace Transfer {
 
 /// <summary>
-/// Transfer_StatusResult, with the values of OCE's header.
+/// The status of a transfer's result: void, defined or used; the values are OCE's.
 /// </summary>
 public enum Transfer_StatusResult {
   Transfer_StatusVoid,
