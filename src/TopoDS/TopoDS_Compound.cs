@@ -1,0 +1,48 @@
+namespace TopoDS {
+
+using System;
+using System.Runtime.InteropServices;
+using SWIG;
+
+/// <summary>
+/// A group of any shapes.
+/// </summary>
+public class TopoDS_Compound : TopoDS.TopoDS_Shape {
+  private HandleRef swigCPtr;
+
+  internal TopoDS_Compound(IntPtr cPtr, bool cMemoryOwn) : base(BribeNo691PINVOKE.TopoDS_Compound_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal TopoDS_Compound(IntPtr cPtr, bool cMemoryOwn, object Parent) : base(BribeNo691PINVOKE.TopoDS_Compound_SWIGUpcast(cPtr), cMemoryOwn, Parent) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(TopoDS_Compound obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~TopoDS_Compound() {
+    Dispose();
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BribeNo691PINVOKE.delete_TopoDS_Compound(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public TopoDS_Compound() : this(BribeNo691PINVOKE.new_TopoDS_Compound(), true) {
+  }
+
+}
+
+}
