@@ -17,8 +17,22 @@ public class ShapeExtend_WireData : MMgt.MMgt_TShared {
     checkTransientInheritance();
   }
 
-  public ShapeExtend_WireData(TopoDS.TopoDS_Wire wire) : this(BribeNo691PINVOKE.new_ShapeExtend_WireData(TopoDS.TopoDS_Wire.getCPtr(wire)), true) {
+  public ShapeExtend_WireData() : this(BribeNo691PINVOKE.new_ShapeExtend_WireData__SWIG_0(), true) {
+  }
+
+  public ShapeExtend_WireData(TopoDS.TopoDS_Wire wire) : this(BribeNo691PINVOKE.new_ShapeExtend_WireData__SWIG_1(TopoDS.TopoDS_Wire.getCPtr(wire)), true) {
     if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Add(TopoDS.TopoDS_Edge edge) {
+    BribeNo691PINVOKE.ShapeExtend_WireData_Add(swigCPtr, TopoDS.TopoDS_Edge.getCPtr(edge));
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public TopoDS.TopoDS_Edge Edge(int num) {
+    TopoDS.TopoDS_Edge ret = new TopoDS.TopoDS_Edge(BribeNo691PINVOKE.ShapeExtend_WireData_Edge(swigCPtr, num), true);
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   public int NbEdges() {
