@@ -224,4 +224,13 @@ public class ShapeHealingTests {
     context.RecordModification(reshape);
     Assert.Equal(TopAbs_ShapeEnum.TopAbs_WIRE, context.Result().ShapeType());
   }
+
+  [Fact]
+  public void NullShapeAndBadEdgeIndexComeBackAsExceptions() {
+    // A null proxy where the kernel takes a shape by reference is refused before the call.
+    Assert.Throws<ArgumentNullException>(() => new ShapeAnalysis_ShapeTolerance().Tolerance(null, 1));
+    // The kernel's range error on a fifth edge of four crosses as an exception naming it.
+    var error = Assert.Throws<ApplicationException>(() => SquareEdges().Edge(5));
+    Assert.Contains("Standard_OutOfRange", error.Message);
+  }
 }
