@@ -19,6 +19,12 @@ using Xunit;
 
 /// <summary>Jobs 20-24: shape customising and building, analysis, fixing, upgrading, processing.</summary>
 public class ShapeHealingTests {
+  // The number of sub-shapes of a type, as the tolerance analysis lists them (only edges and faces
+  // are counted here).
+  static int Count(TopoDS_Shape shape, TopAbs_ShapeEnum type) {
+    return new ShapeAnalysis_ShapeTolerance().InTolerance(shape, 0, 1e10, type).Length();
+  }
+
   // The square's four edges in a connected order, as ShapeExtend_WireData numbers them.
   static ShapeExtend_WireData SquareEdges() {
     var data = new ShapeExtend_WireData(TopologyTests.SquareWire());
@@ -30,10 +36,6 @@ public class ShapeHealingTests {
     var data = new ShapeExtend_WireData();
     foreach (int i in order) data.Add(from.Edge(i));
     return data;
-  }
-
-  static int Count(TopoDS_Shape shape, TopAbs_ShapeEnum type) {
-    return new ShapeAnalysis_ShapeTolerance().InTolerance(shape, 0, 1e10, type).Length();
   }
 
   [Fact]
@@ -157,9 +159,27 @@ public class ShapeHealingTests {
   }
 
   [Fact]
+  public void Job22_FixFaceWithoutBoundsAndSolidFromShell() {
+    // A face on a whole sphere without any wire gets the sphere's natural bounds.
+    var sphere = new Geom_SphericalSurface(new gp_Ax3(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), 1);
+    var fixFace = new ShapeFix_Face();
+    fixFace.Init(sphere, 1e-7, true);
+    Assert.Equal(0, Count(fixFace.Face(), TopAbs_ShapeEnum.TopAbs_EDGE));
+    Assert.True(fixFace.Perform());
+    Assert.True(fixFace.Status(ShapeExtend_Status.ShapeExtend_DONE));
+    // The seam (counted in both its orientations) and a degenerated edge at each pole.
+    Assert.Equal(4, Count(fixFace.Face(), TopAbs_ShapeEnum.TopAbs_EDGE));
+
+    // The closed shell of a whole sphere makes a solid; BRepCheck finds the shell closed.
+    TopoDS_Shell shell = new BRepBuilderAPI.BRepBuilderAPI_MakeShell(sphere).Shell();
+    Assert.Equal(BRepCheck_Status.BRepCheck_NoError, new BRepCheck_Shell(shell).Closed());
+    Assert.Equal(TopAbs_ShapeEnum.TopAbs_SOLID, new ShapeFix_Solid().SolidFromShell(shell).ShapeType());
+  }
+
+  [Fact]
   public void Job23_DivideClosedEdgesConvertToBezierAndJoinBeziers() {
     // A band of a sphere is bounded by two closed edges, its latitude circles, and a seam: dividing
-    // at closed edges splits each circle in two.
+    // at closed edges splits each circle in two (the seam is counted in both its orientations).
     var sphere = new Geom_SphericalSurface(new gp_Ax3(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), 1);
     var band = new BRepBuilderAPI.BRepBuilderAPI_MakeShell(sphere, 0, 2 * Math.PI, -0.5, 0.5).Shell();
     var divide = new ShapeUpgrade_ShapeDivideClosedEdges(band);
