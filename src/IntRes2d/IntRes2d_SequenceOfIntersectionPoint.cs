@@ -46,14 +46,6 @@ public class IntRes2d_SequenceOfIntersectionPoint : IDisposable {
     }
   }
 
-  public IntRes2d_SequenceOfIntersectionPoint() : this(BribeNo691PINVOKE.new_IntRes2d_SequenceOfIntersectionPoint(), true) {
-  }
-
-  public int Length() {
-    int ret = BribeNo691PINVOKE.IntRes2d_SequenceOfIntersectionPoint_Length(swigCPtr);
-    return ret;
-  }
-
 }
 
 }

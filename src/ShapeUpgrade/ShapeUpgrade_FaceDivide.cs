@@ -17,27 +17,8 @@ public class ShapeUpgrade_FaceDivide : ShapeUpgrade.ShapeUpgrade_Tool {
     checkTransientInheritance();
   }
 
-  public ShapeUpgrade_FaceDivide(TopoDS.TopoDS_Face F) : this(BribeNo691PINVOKE.new_ShapeUpgrade_FaceDivide(TopoDS.TopoDS_Face.getCPtr(F)), true) {
-    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
-  }
-
-  public void Init(TopoDS.TopoDS_Face F) {
-    BribeNo691PINVOKE.ShapeUpgrade_FaceDivide_Init(swigCPtr, TopoDS.TopoDS_Face.getCPtr(F));
-    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
-  }
-
   public virtual bool Perform() {
     bool ret = BribeNo691PINVOKE.ShapeUpgrade_FaceDivide_Perform(swigCPtr);
-    return ret;
-  }
-
-  public TopoDS.TopoDS_Shape Result() {
-    TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(BribeNo691PINVOKE.ShapeUpgrade_FaceDivide_Result(swigCPtr), true);
-    return ret;
-  }
-
-  public bool Status(ShapeExtend.ShapeExtend_Status status) {
-    bool ret = BribeNo691PINVOKE.ShapeUpgrade_FaceDivide_Status(swigCPtr, (int)status);
     return ret;
   }
 

@@ -46,14 +46,6 @@ public class TColgp_SequenceOfPnt : IDisposable {
     }
   }
 
-  public TColgp_SequenceOfPnt() : this(BribeNo691PINVOKE.new_TColgp_SequenceOfPnt(), true) {
-  }
-
-  public int Length() {
-    int ret = BribeNo691PINVOKE.TColgp_SequenceOfPnt_Length(swigCPtr);
-    return ret;
-  }
-
 }
 
 }

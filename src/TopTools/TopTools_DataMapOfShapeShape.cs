@@ -46,14 +46,6 @@ public class TopTools_DataMapOfShapeShape : IDisposable {
     }
   }
 
-  public TopTools_DataMapOfShapeShape() : this(BribeNo691PINVOKE.new_TopTools_DataMapOfShapeShape(), true) {
-  }
-
-  public int Extent() {
-    int ret = BribeNo691PINVOKE.TopTools_DataMapOfShapeShape_Extent(swigCPtr);
-    return ret;
-  }
-
 }
 
 }

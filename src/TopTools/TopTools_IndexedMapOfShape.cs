@@ -46,9 +46,6 @@ public class TopTools_IndexedMapOfShape : IDisposable {
     }
   }
 
-  public TopTools_IndexedMapOfShape() : this(BribeNo691PINVOKE.new_TopTools_IndexedMapOfShape(), true) {
-  }
-
 }
 
 }

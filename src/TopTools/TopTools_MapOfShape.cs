@@ -46,9 +46,6 @@ public class TopTools_MapOfShape : IDisposable {
     }
   }
 
-  public TopTools_MapOfShape() : this(BribeNo691PINVOKE.new_TopTools_MapOfShape(), true) {
-  }
-
 }
 
 }

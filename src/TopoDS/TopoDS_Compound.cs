@@ -40,9 +40,6 @@ public class TopoDS_Compound : TopoDS.TopoDS_Shape {
     }
   }
 
-  public TopoDS_Compound() : this(BribeNo691PINVOKE.new_TopoDS_Compound(), true) {
-  }
-
 }
 
 }
