@@ -1,0 +1,51 @@
+namespace AIS {
+
+using System;
+using System.Runtime.InteropServices;
+using SWIG;
+
+/// <summary>
+/// A list of interactive objects, filled by the context's queries.
+/// </summary>
+public class AIS_ListOfInteractive : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected object swigParent;
+
+  internal AIS_ListOfInteractive(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal AIS_ListOfInteractive(IntPtr cPtr, bool cMemoryOwn, object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) {
+      swigParent = Parent;
+    }
+  }
+
+  internal static HandleRef getCPtr(AIS_ListOfInteractive obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~AIS_ListOfInteractive() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BribeNo691PINVOKE.delete_AIS_ListOfInteractive(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+
+}

@@ -1,0 +1,14 @@
+namespace AIS {
+
+/// <summary>
+/// AIS_StatusOfPick, with the values of OCE's header.
+/// </summary>
+public enum AIS_StatusOfPick {
+  AIS_SOP_Error,
+  AIS_SOP_NothingSelected,
+  AIS_SOP_Removed,
+  AIS_SOP_OneSelected,
+  AIS_SOP_SeveralSelected
+}
+
+}

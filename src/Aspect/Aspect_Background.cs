@@ -1,0 +1,51 @@
+namespace Aspect {
+
+using System;
+using System.Runtime.InteropServices;
+using SWIG;
+
+/// <summary>
+/// A window background: one colour.
+/// </summary>
+public class Aspect_Background : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected object swigParent;
+
+  internal Aspect_Background(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal Aspect_Background(IntPtr cPtr, bool cMemoryOwn, object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) {
+      swigParent = Parent;
+    }
+  }
+
+  internal static HandleRef getCPtr(Aspect_Background obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Aspect_Background() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BribeNo691PINVOKE.delete_Aspect_Background(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+
+}

@@ -1,0 +1,14 @@
+namespace Aspect {
+
+/// <summary>
+/// Aspect_TypeOfDisplayText, with the values of OCE's header.
+/// </summary>
+public enum Aspect_TypeOfDisplayText {
+  Aspect_TODT_NORMAL,
+  Aspect_TODT_SUBTITLE,
+  Aspect_TODT_DEKALE,
+  Aspect_TODT_BLEND,
+  Aspect_TODT_DIMENSION
+}
+
+}

@@ -1,0 +1,38 @@
+namespace Prs3d {
+
+using System;
+using SWIG;
+
+/// <summary>
+/// The colour, marker type and scale of the points a drawer draws.
+/// </summary>
+public class Prs3d_PointAspect : Prs3d_BasicAspect {
+  internal Prs3d_PointAspect(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+  public override Standard.Standard_Type DynamicType() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo691PINVOKE.Prs3d_PointAspect_DynamicType(swigCPtr), true);
+    return ret;
+  }
+
+  public static new Prs3d_PointAspect DownCast(Standard.Standard_Transient T) {
+    Prs3d_PointAspect ret = new Prs3d_PointAspect(BribeNo691PINVOKE.Prs3d_PointAspect_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static new Standard.Standard_Type TypeOf() {
+    Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo691PINVOKE.Prs3d_PointAspect_TypeOf(), true);
+    return ret;
+  }
+
+}
+
+}

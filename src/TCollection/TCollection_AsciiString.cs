@@ -1,0 +1,62 @@
+namespace TCollection {
+
+using System;
+using System.Runtime.InteropServices;
+using SWIG;
+
+/// <summary>
+/// A native ASCII string, passed to and returned by the kernel's text members.
+/// </summary>
+public class TCollection_AsciiString : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected object swigParent;
+
+  internal TCollection_AsciiString(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal TCollection_AsciiString(IntPtr cPtr, bool cMemoryOwn, object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) {
+      swigParent = Parent;
+    }
+  }
+
+  internal static HandleRef getCPtr(TCollection_AsciiString obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~TCollection_AsciiString() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BribeNo691PINVOKE.delete_TCollection_AsciiString(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public TCollection_AsciiString() : this(BribeNo691PINVOKE.new_TCollection_AsciiString__SWIG_0(), true) {
+  }
+
+  public TCollection_AsciiString(string message) : this(BribeNo691PINVOKE.new_TCollection_AsciiString__SWIG_1(message), true) {
+  }
+
+  public string ToCString() {
+    string ret = BribeNo691PINVOKE.TCollection_AsciiString_ToCString(swigCPtr);
+    return ret;
+  }
+
+}
+
+}

@@ -1,0 +1,57 @@
+namespace TCollection {
+
+using System;
+using System.Runtime.InteropServices;
+using SWIG;
+
+/// <summary>
+/// A native string of 16-bit characters, passed to and returned by the kernel's text members.
+/// </summary>
+public class TCollection_ExtendedString : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected object swigParent;
+
+  internal TCollection_ExtendedString(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal TCollection_ExtendedString(IntPtr cPtr, bool cMemoryOwn, object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) {
+      swigParent = Parent;
+    }
+  }
+
+  internal static HandleRef getCPtr(TCollection_ExtendedString obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~TCollection_ExtendedString() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BribeNo691PINVOKE.delete_TCollection_ExtendedString(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+  public TCollection_ExtendedString() : this(BribeNo691PINVOKE.new_TCollection_ExtendedString__SWIG_0(), true) {
+  }
+
+  public TCollection_ExtendedString(string astring) : this(BribeNo691PINVOKE.new_TCollection_ExtendedString__SWIG_1(astring), true) {
+  }
+
+}
+
+}
