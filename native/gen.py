@@ -8,8 +8,9 @@ Names already defined in HAND_DIR/*.cpp are declared in C# but not generated.
 """
 import os, re, sys
 
-PRIM = {"double": "double", "int": "int", "float": "float", "short": "short", "bool": "unsigned int",
-        "string": "const char*", "IntPtr": "void*", "System.IntPtr": "void*", "global::System.IntPtr": "void*"}
+PRIM = {"double": "double", "int": "int", "float": "float", "short": "short", "bool": "unsigned int", "uint": "unsigned int",
+        "byte": "unsigned char", "string": "const char*", "IntPtr": "void*", "System.IntPtr": "void*",
+        "global::System.IntPtr": "void*", "nint": "void*"}
 CALL = re.compile(r"BribeNo691PINVOKE\.(\w+)\(")
 HEADER = re.compile(r"(?:public|protected|internal|private)\s+([^;{}()=]*?)\s*\b(\w+)\s*\(([^()]*)\)")
 CLASS = re.compile(r"\b(class|enum)\s+(\w+)(?:\s*:\s*([\w.:]+))?")
@@ -164,9 +165,8 @@ def collect(files, model):
                     t = rtype
                 t = short(t) if t else t
                 if t == "IntPtr":
-                    ret = "ptr"
                     mo = re.search(r"new [\w.]+\(cPtr, (true|false)", text[end:end + 400])
-                    own = not mo or mo.group(1) == "true"
+                    ret, own = ("ptr", mo.group(1) == "true") if mo else ("IntPtr", None)
                 elif t in PRIM or t == "void":
                     ret = t
                 elif t in model.enums:
@@ -188,7 +188,7 @@ def cs_param(kind, t, model):
         return CS_TYPE[kind]
     if kind == "ref":
         return "ref " + ("global::" + model.enums[t] if t in model.enums else t)
-    return "global::System.IntPtr" if t in ("IntPtr", "System.IntPtr", "global::System.IntPtr") else t
+    return "global::System.IntPtr" if PRIM.get(t) == "void*" else t
 
 
 def write_cs(entries, model, path):
@@ -245,6 +245,8 @@ def cpp_arg(i, kind, t, model, headers):
         return "*" + a
     if t == "bool":
         return "(%s != 0)" % a
+    if PRIM.get(t) == "void*":
+        return "swig_intptr(%s)" % a
     return a
 
 
@@ -291,6 +293,8 @@ def cpp_entry(e, model, classes, headers):
         return expr + ";"
     if e.ret == "ptr":
         return "return %s(%s);" % ("swig_own" if e.own else "swig_view", expr)
+    if e.ret == "IntPtr":
+        return "return swig_intptr_result(%s);" % expr
     if e.ret == "string":
         return "return swig_string(%s);" % expr
     return "return (%s)(%s);" % (C_RET.get(e.ret, PRIM.get(e.ret, e.ret)), expr)

@@ -54,6 +54,15 @@ template <class H, class T> struct swig_transient {
   operator T&() { if (h.IsNull()) throw SwigNullArgument(); return *(T*)h.operator->(); }
 };
 
+// An IntPtr: a pointer, or an integer handle such as Aspect_Handle, both ways.
+struct swig_intptr {
+  void* p;
+  explicit swig_intptr(void* q) : p(q) {}
+  template <class T> operator T() const { return (T)(intptr_t)p; }
+};
+template <class T> void* swig_intptr_result(T* r) { return (void*)r; }
+template <class T> void* swig_intptr_result(T r) { return (void*)(intptr_t)r; }
+
 // One reference added for the pointer handed to C#: a handle built in place and never destroyed.
 inline void* swig_keep(Standard_Transient* p) {
   if (p) { union { char c[sizeof(Handle(Standard_Transient))]; void* a; } u; new (u.c) Handle(Standard_Transient)(p); }
