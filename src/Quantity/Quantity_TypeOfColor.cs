@@ -1,7 +1,7 @@
 namespace Quantity {
 
 /// <summary>
-/// Quantity_TypeOfColor, with the values of OCE's header.
+/// The system in which a colour's three components are given; the values are OCE's.
 /// </summary>
 public enum Quantity_TypeOfColor {
   Quantity_TOC_RGB,

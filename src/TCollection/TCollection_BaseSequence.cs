@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using SWIG;
 
 /// <summary>
-/// The base of the kernel's sequences: their length.
+/// The base of the sequences: the node chain the typed sequences share.
 /// </summary>
 public class TCollection_BaseSequence : IDisposable {
   private HandleRef swigCPtr;
@@ -44,16 +44,6 @@ public class TCollection_BaseSequence : IDisposable {
       }
       GC.SuppressFinalize(this);
     }
-  }
-
-  public int Length() {
-    int ret = BribeNo691PINVOKE.TCollection_BaseSequence_Length(swigCPtr);
-    return ret;
-  }
-
-  public bool IsEmpty() {
-    bool ret = BribeNo691PINVOKE.TCollection_BaseSequence_IsEmpty(swigCPtr);
-    return ret;
   }
 
 }

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using SWIG;
 
 /// <summary>
-/// The base of the kernel's hashed maps: their extent.
+/// The base of the maps: the buckets the typed maps share.
 /// </summary>
 public class TCollection_BasicMap : IDisposable {
   private HandleRef swigCPtr;
@@ -44,16 +44,6 @@ public class TCollection_BasicMap : IDisposable {
       }
       GC.SuppressFinalize(this);
     }
-  }
-
-  public int Extent() {
-    int ret = BribeNo691PINVOKE.TCollection_BasicMap_Extent(swigCPtr);
-    return ret;
-  }
-
-  public bool IsEmpty() {
-    bool ret = BribeNo691PINVOKE.TCollection_BasicMap_IsEmpty(swigCPtr);
-    return ret;
   }
 
 }
