@@ -37,6 +37,18 @@ template <class T> T& swig_ref(void* p) {
   return *static_cast<T*>(p);
 }
 
+// A SWIGTYPE_p_T argument of a scalar T: the pointer itself where C++ wants T* (an array or a string),
+// the value where it wants T or T&.
+template <class T> struct swig_pointee {
+  void* p;
+  explicit swig_pointee(void* q) : p(q) {}
+  operator T&() const { return swig_ref<T>(p); }
+  operator T*() const { return (T*)p; }
+};
+
+// A result C# wraps in a SWIGTYPE_p_T it owns: a heap copy of the value.
+template <class T> void* swig_copy(const T& r) { return new T(r); }
+
 // A ref bool: the 4-byte .NET value is copied into a Standard_Boolean and written back after the call.
 struct swig_bool {
   unsigned int* p; Standard_Boolean b;

@@ -1,0 +1,26 @@
+namespace SWIG {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// An opaque native pointer to a TColStd_SequenceOfInteger with no Dispose or finalizer, so it
+/// never frees what it points to.
+/// </summary>
+public class SWIGTYPE_p_TColStd_SequenceOfInteger {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_TColStd_SequenceOfInteger(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_TColStd_SequenceOfInteger() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_TColStd_SequenceOfInteger obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
