@@ -17,6 +17,10 @@ public class Aspect_DisplayConnection : Standard.Standard_Transient {
     checkTransientInheritance();
   }
 
+  public Aspect_DisplayConnection() : this(BribeNo691PINVOKE.new_Aspect_DisplayConnection(), true) {
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public override Standard.Standard_Type DynamicType() {
     Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo691PINVOKE.Aspect_DisplayConnection_DynamicType(swigCPtr), true);
     return ret;

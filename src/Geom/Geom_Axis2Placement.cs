@@ -17,6 +17,10 @@ public class Geom_Axis2Placement : Geom_AxisPlacement {
     checkTransientInheritance();
   }
 
+  public Geom_Axis2Placement(gp.gp_Ax2 A2) : this(BribeNo691PINVOKE.new_Geom_Axis2Placement(gp.gp_Ax2.getCPtr(A2)), true) {
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public override Standard.Standard_Type DynamicType() {
     Standard.Standard_Type ret = new Standard.Standard_Type(BribeNo691PINVOKE.Geom_Axis2Placement_DynamicType(swigCPtr), true);
     return ret;

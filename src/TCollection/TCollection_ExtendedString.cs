@@ -52,6 +52,16 @@ public class TCollection_ExtendedString : IDisposable {
   public TCollection_ExtendedString(string astring) : this(BribeNo691PINVOKE.new_TCollection_ExtendedString__SWIG_1(astring), true) {
   }
 
+  /// <summary>
+  /// The characters as the kernel's Standard_ExtString, which V3d_Viewer takes as its name; the
+  /// pointer is valid while this string lives.
+  /// </summary>
+  public SWIGTYPE_p_short ToExtString() {
+    IntPtr cPtr = BribeNo691PINVOKE.TCollection_ExtendedString_ToExtString(swigCPtr);
+    SWIGTYPE_p_short ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_short(cPtr, false);
+    return ret;
+  }
+
 }
 
 }
