@@ -14,18 +14,18 @@ using Xunit;
 /// <summary>Jobs 16-20: building topology, booleans and sections, offsets, validity checks, modifying shapes.</summary>
 public class TopologyTests {
   // A planar square face [x0,x1] x [y0,y1] at z = 0, as a one-face shell.
-  static TopoDS_Shell Square(double x0, double x1, double y0, double y1) {
+  internal static TopoDS_Shell Square(double x0, double x1, double y0, double y1) {
     return new BRepBuilderAPI_MakeShell(new Geom_Plane(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), x0, x1, y0, y1).Shell();
   }
 
-  static TopoDS_Solid Ball(double x, double radius) {
+  internal static TopoDS_Solid Ball(double x, double radius) {
     var sphere = new Geom_SphericalSurface(new gp_Ax3(new gp_Pnt(x, 0, 0), new gp_Dir(0, 0, 1)), radius);
     return new BRepBuilderAPI_MakeSolid(new BRepBuilderAPI_MakeShell(sphere).Shell()).Solid();
   }
 
   // The kernel's own reading of a shape's boundary: sewing lists the edges that bound only one face,
   // and in floating-edges mode the edges of a shape without faces (a wire).
-  static BRepBuilderAPI_Sewing Sew(params TopoDS_Shape[] shapes) {
+  internal static BRepBuilderAPI_Sewing Sew(params TopoDS_Shape[] shapes) {
     var sewing = new BRepBuilderAPI_Sewing(1e-6);
     sewing.SetFloatingEdgesMode(true);
     foreach (var s in shapes) sewing.Add(s);
@@ -33,7 +33,7 @@ public class TopologyTests {
     return sewing;
   }
 
-  static List<TopoDS_Edge> FreeEdges(BRepBuilderAPI_Sewing sewing) {
+  internal static List<TopoDS_Edge> FreeEdges(BRepBuilderAPI_Sewing sewing) {
     var edges = new List<TopoDS_Edge>();
     for (int i = 1; i <= sewing.NbFreeEdges(); i++) edges.Add(sewing.FreeEdge(i));
     return edges;

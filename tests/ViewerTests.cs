@@ -41,7 +41,7 @@ public class ViewerFixture {
     return new BRepBuilderAPI.BRepBuilderAPI_MakeShell(surface, 0, 2 * Math.PI, 0, 1).Shell();
   }
 
-  /// <summary>The view dumped to a PPM file, read back as rows of RGB bytes.</summary>
+  /// <summary>The RGB bytes of one pixel, x from the left and y from the top, of a binary PPM file.</summary>
   public byte[] Pixel(byte[] ppm, int x, int y) {
     int header = 0;
     for (int fields = 0; fields < 4; header++) if (ppm[header] == '\n' || ppm[header] == ' ') fields++;
@@ -65,8 +65,17 @@ public class ViewerTests : IClassFixture<ViewerFixture> {
     f.Context.SetDisplayMode(shape, 1, false);
     f.Context.SetColor(shape, Quantity_NameOfColor.Quantity_NOC_BLUE1, false);
     f.Viewer.ActivateGrid(Aspect_GridType.Aspect_GT_Rectangular, Aspect_GridDrawMode.Aspect_GDM_Lines);
-    f.View.ColorScaleDisplay();
     f.View.FitAll();
+    var layer = new Visual3d.Visual3d_Layer(f.Viewer.Viewer(), Aspect_TypeOfLayer.Aspect_TOL_OVERLAY, false);
+    var green = new Quantity_Color(0, 1, 0, Quantity_TypeOfColor.Quantity_TOC_RGB);
+    layer.SetViewport(ViewerFixture.Width, ViewerFixture.Height);
+    layer.SetOrtho(0, ViewerFixture.Width, 0, ViewerFixture.Height, Aspect_TypeOfConstraint.Aspect_TOC_BOTTOM_LEFT);
+    layer.Begin();
+    layer.SetColor(green);
+    layer.DrawRectangle(150, 100, 40, 40);
+    layer.SetTextAttributes("DejaVu Sans", Aspect_TypeOfDisplayText.Aspect_TODT_NORMAL, green);
+    layer.DrawText("layer", 10, 130, 12);
+    layer.End();
     f.View.Redraw();
     string file = Path.Combine(Path.GetTempPath(), "bribeno691-view.ppm");
     Assert.True(f.View.Dump(file));
@@ -74,10 +83,98 @@ public class ViewerTests : IClassFixture<ViewerFixture> {
     Assert.Equal(new byte[] { 255, 0, 0 }, f.Pixel(ppm, 1, ViewerFixture.Height - 2));
     byte[] wall = f.Pixel(ppm, ViewerFixture.Width / 2, ViewerFixture.Height * 4 / 5);
     Assert.True(wall[2] > wall[0], "the front wall of the blue cylinder");
+    Assert.Equal(new byte[] { 0, 255, 0 }, f.Pixel(ppm, 170, 8));
+    layer.Clear();
+    f.View.ColorScaleDisplay();
     Assert.Equal(Aspect_GridType.Aspect_GT_Rectangular, f.Viewer.GridType());
     Assert.True(f.View.ColorScaleIsDisplayed());
     f.View.ColorScaleErase();
     f.Viewer.DeactivateGrid();
     f.Context.Remove(shape, false);
+  }
+
+  [Fact]
+  public void InteractiveObjectsAreDisplayedErasedSelectedAndHighlighted() {
+    var origin = new gp_Ax2(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1));
+    var triangulation = new Poly.Poly_Triangulation(3, 1, false);
+    triangulation.ChangeNodes().SetValue(1, new gp_Pnt(0, 0, 0));
+    triangulation.ChangeNodes().SetValue(2, new gp_Pnt(1, 0, 0));
+    triangulation.ChangeNodes().SetValue(3, new gp_Pnt(0, 1, 0));
+    triangulation.ChangeTriangles().SetValue(1, new Poly.Poly_Triangle(1, 2, 3));
+    AIS_InteractiveObject[] objects = {
+      new AIS_Point(new Geom_CartesianPoint(new gp_Pnt(0, 0, 3))),
+      new AIS_Line(new Geom_Line(new gp_Pnt(0, 0, 0), new gp_Dir(1, 0, 0))),
+      new AIS_Circle(new Geom_Circle(origin, 2)),
+      new AIS_Plane(new Geom_Plane(new gp_Pnt(0, 0, -1), new gp_Dir(0, 0, 1))),
+      new AIS_Trihedron(new Geom_Axis2Placement(origin)),
+      new AIS_Axis(new Geom_Line(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1))),
+      new AIS_TexturedShape(ViewerFixture.Cylinder()),
+      new AIS_Triangulation(triangulation),
+    };
+    foreach (var o in objects) {
+      f.Context.Display(o, false);
+      Assert.True(f.Context.IsDisplayed(o));
+    }
+    f.Context.Erase(objects[0], false);
+    Assert.False(f.Context.IsDisplayed(objects[0]));
+    Assert.Equal(AIS_DisplayStatus.AIS_DS_Erased, f.Context.DisplayStatus(objects[0]));
+    f.Context.Redisplay(objects[1], false);
+    foreach (var o in objects) f.Context.Remove(o, false);
+
+    var shape = new AIS_Shape(ViewerFixture.Cylinder());
+    f.Context.Display(shape, 1, 0, false);
+    f.View.FitAll();
+    int x = ViewerFixture.Width / 2, y = ViewerFixture.Height * 4 / 5;
+    Assert.Equal(AIS_StatusOfDetection.AIS_SOD_OnlyOneDetected, f.Context.MoveTo(x, y, f.View));
+    Assert.True(f.Context.HasDetected());
+    Assert.Equal(AIS_StatusOfPick.AIS_SOP_OneSelected, f.Context.Select());
+    Assert.True(f.Context.IsCurrent(shape));
+    Assert.True(f.Context.IsHilighted(shape));
+    Assert.Equal(AIS_StatusOfDetection.AIS_SOD_Nothing, f.Context.MoveTo(1, 1, f.View));
+
+    int index = f.Context.OpenLocalContext();
+    Assert.True(f.Context.HasOpenedContext());
+    f.Context.CloseLocalContext(index);
+    Assert.False(f.Context.HasOpenedContext());
+    f.Context.Remove(shape, false);
+  }
+
+  [Fact]
+  public void DimensionsAndRelationsOnShapes() {
+    var plane = new Geom_Plane(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1));
+    var equator = new gp_Pln(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1));
+    var inner = TopologyTests.FreeEdges(TopologyTests.Sew(new BRepAlgoAPI.BRepAlgoAPI_Section(TopologyTests.Ball(0, 1), equator).Shape()));
+    var outer = TopologyTests.FreeEdges(TopologyTests.Sew(new BRepAlgoAPI.BRepAlgoAPI_Section(TopologyTests.Ball(0, 2), equator).Shape()));
+    var ellipse = new Geom_Ellipse(new gp_Ax2(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), 3, 1);
+    var sweep = new Geom_SurfaceOfLinearExtrusion(ellipse, new gp_Dir(0, 0, 1));
+    var ellipses = TopologyTests.FreeEdges(TopologyTests.Sew(new BRepBuilderAPI.BRepBuilderAPI_MakeShell(sweep, 0, 2 * Math.PI, 0, 1).Shell()));
+    var square = TopologyTests.FreeEdges(TopologyTests.Sew(TopologyTests.Square(0, 1, 0, 1)));
+    var middle = TopologyTests.FreeEdges(TopologyTests.Sew(TopologyTests.Square(0.5, 1, 0, 1)));
+
+    var diameter = new AIS_DiameterDimension(new gp_Circ(new gp_Ax2(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), 1));
+    Assert.Equal(1, diameter.Circle().Radius(), 9);
+    var text = new TCollection.TCollection_ExtendedString("r");
+    AIS_Relation[] relations = {
+      new AIS_MaxRadiusDimension(ellipses[0], 3, text),
+      new AIS_MinRadiusDimension(ellipses[0], 1, text),
+      new AIS_ConcentricRelation(inner[0], outer[0], plane),
+      new AIS_IdenticRelation(square[0], square[0], plane),
+      new AIS_PerpendicularRelation(square[0], square[1], plane),
+      new AIS_SymmetricRelation(middle[3], square[3], square[1], plane),
+      new AIS_MidPointRelation(middle[3], square[0], square[2], plane),
+    };
+    f.Context.Display(diameter, false);
+    Assert.True(f.Context.IsDisplayed(diameter));
+    foreach (var r in relations) {
+      f.Context.Display(r, false);
+      Assert.True(f.Context.IsDisplayed(r));
+    }
+    Assert.Equal(3, relations[0].Value());
+    Assert.Equal(1, relations[1].Value());
+    Assert.Equal(AIS_KindOfDimension.AIS_KOD_ELLIPSERADIUS, relations[0].KindOfDimension());
+    var offset = new AIS_OffsetDimension(square[0], square[2], 1, text);  // displayed between faces only
+    Assert.Equal(1, offset.Value());
+    Assert.Equal(AIS_KindOfDimension.AIS_KOD_OFFSET, offset.KindOfDimension());
+    f.Context.RemoveAll(false);
   }
 }
