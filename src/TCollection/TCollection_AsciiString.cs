@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using SWIG;
 
 /// <summary>
-/// A native ASCII string, passed to and returned by the kernel's text members.
+/// A string of ASCII characters, as the kernel keeps names and messages.
 /// </summary>
 public class TCollection_AsciiString : IDisposable {
   private HandleRef swigCPtr;
@@ -46,10 +46,7 @@ public class TCollection_AsciiString : IDisposable {
     }
   }
 
-  public TCollection_AsciiString() : this(BribeNo691PINVOKE.new_TCollection_AsciiString__SWIG_0(), true) {
-  }
-
-  public TCollection_AsciiString(string message) : this(BribeNo691PINVOKE.new_TCollection_AsciiString__SWIG_1(message), true) {
+  public TCollection_AsciiString(string message) : this(BribeNo691PINVOKE.new_TCollection_AsciiString(message), true) {
   }
 
   public string ToCString() {
