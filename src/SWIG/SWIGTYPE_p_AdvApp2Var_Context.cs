@@ -1,0 +1,25 @@
+namespace SWIG {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque pointer to an AdvApp2Var approximation context.
+/// </summary>
+public class SWIGTYPE_p_AdvApp2Var_Context {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_AdvApp2Var_Context(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_AdvApp2Var_Context() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_AdvApp2Var_Context obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
