@@ -31,22 +31,32 @@ public class FillingPlateTests {
     return new GeomAdaptor_GHCurve(new GeomAdaptor_Curve(line, -10, 10));
   }
 
-  [Fact]
-  public void GradientFitsPointsOfAParabolaWithItsBezierPoles() {
-    // (5t, 25t^2, 0) at t = 0, 0.2, ..., 1 is a degree-2 Bezier with poles (0,0), (2.5,0), (5,25).
+  // Six points of (5t, 25t^2, 0) at t = 0, 0.2, ..., 1, one per multi-point, with their ends to pass
+  // through; the parameters given are t shifted by 'shift' at the inner points.
+  static AppDef_MultiLine Parabola(double shift, out math_Vector parameters, out AppParCurves_HArray1OfConstraintCouple constraints) {
     const int n = 6;
     var line = new AppDef_MultiLine(n);
-    var parameters = new math_Vector(1, n);
+    parameters = new math_Vector(1, n);
     for (int i = 1; i <= n; i++) {
       double t = (i - 1) / (double)(n - 1);
       var pts = new TColgp_Array1OfPnt(1, 1);
       pts.SetValue(1, new gp_Pnt(5 * t, 25 * t * t, 0));
       line.SetValue(i, new AppDef_MultiPointConstraint(pts));
-      parameters.Set(i, i, new math_Vector(1, 1, t));
+      parameters.Set(i, i, new math_Vector(1, 1, (i == 1 || i == n) ? t : t + shift));
     }
-    var constraints = new AppParCurves_HArray1OfConstraintCouple(1, 2);
+    constraints = new AppParCurves_HArray1OfConstraintCouple(1, 2);
     constraints.SetValue(1, new AppParCurves_ConstraintCouple(1, AppParCurves_Constraint.AppParCurves_PassPoint));
     constraints.SetValue(2, new AppParCurves_ConstraintCouple(n, AppParCurves_Constraint.AppParCurves_PassPoint));
+    return line;
+  }
+
+  [Fact]
+  public void GradientFitsPointsOfAParabolaWithItsBezierPoles() {
+    // From shifted parameters the gradient finds the degree-2 Bezier with poles (0,0), (2.5,0), (5,25).
+    const int n = 6;
+    math_Vector parameters;
+    AppParCurves_HArray1OfConstraintCouple constraints;
+    var line = Parabola(0.05, out parameters, out constraints);
     IntPtr block;
     var handle = HandleOf(constraints, out block);
     try {
@@ -59,6 +69,7 @@ public class FillingPlateTests {
       Assert.Equal(2.5, curve.Pole(1, 2).X(), 5);
       Assert.Equal(0, curve.Pole(1, 2).Y(), 5);
       Check.Point(curve.Pole(1, 3), 5, 25, 0);
+      Assert.ThrowsAny<Exception>(() => curve.Pole(1, 4));  // OCCT's Standard_OutOfRange, not a crash
     } finally {
       GC.KeepAlive(constraints);
       Marshal.FreeHGlobal(block);
@@ -120,6 +131,35 @@ public class FillingPlateTests {
     var root = new math_FunctionRoot(f, 0.0, 1e-10);
     Assert.True(root.IsDone());
     Assert.Equal(3.0, root.Root(), 8);
+  }
+
+  [Fact]
+  public void BFGSFindsTheParametersWhereAnAppDefBSplineFitsExactly() {
+    // AppDef's least-squares function of the points' parameters, for cubic B-splines of one span
+    // (their knots taken from a one-span approximation): the points fit exactly at a minimum of 0.
+    math_Vector start;
+    AppParCurves_HArray1OfConstraintCouple constraints;
+    var line = Parabola(0.05, out start, out constraints);
+    var surface = new GeomPlate_Surface(new Geom.Geom_Plane(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), SolvedPlate());
+    surface.SetBounds(0, 1, 0, 1);
+    Geom.Geom_BSplineSurface cubic = new GeomPlate_MakeApprox(surface, 1, 1, 3, 10).Surface();
+    Assert.Equal(3, cubic.UDegree());
+    IntPtr block;
+    var handle = HandleOf(constraints, out block);
+    try {
+      math_MultipleVarFunctionWithGradient f = new AppDef_BSpParFunctionOfMyBSplGradientOfBSplineCompute(
+          line, 1, 6, handle, start, cubic.UKnots(), cubic.UMultiplicities(), cubic.NbUPoles());
+      double atStart = 0;
+      Assert.True(f.Value(start, ref atStart));
+      Assert.True(atStart > 0.1);
+      var bfgs = new math_BFGS(f.NbVariables(), 1e-6, 500);
+      bfgs.Perform(ref f, start);
+      Assert.True(bfgs.IsDone());
+      Assert.True(bfgs.Minimum() < 1e-9);
+    } finally {
+      GC.KeepAlive(constraints);
+      Marshal.FreeHGlobal(block);
+    }
   }
 
   static double Distance(gp_Pnt a, gp_Pnt b) {
