@@ -270,7 +270,7 @@ def cpp_entry(e, model, classes, headers):
     args = [cpp_arg(i, k, t, model, headers) for i, (k, t) in enumerate(e.args)]
     member = args[1:] if e.args and e.args[0][0] == "self" else args
     if what == "new":
-        expr = "swig_new(new %s(%s))" % (cls, ", ".join(args))
+        return "return swig_new(new %s(%s));" % (cls, ", ".join(args))
     elif what == "delete":
         return "delete (%s*)a0;" % cls
     elif what == "free":
