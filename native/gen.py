@@ -8,8 +8,9 @@ Names already defined in HAND_DIR/*.cpp are declared in C# but not generated.
 """
 import os, re, sys
 
-PRIM = {"double": "double", "int": "int", "float": "float", "short": "short", "bool": "unsigned int",
-        "string": "const char*", "IntPtr": "void*", "System.IntPtr": "void*", "global::System.IntPtr": "void*"}
+PRIM = {"double": "double", "int": "int", "float": "float", "short": "short", "bool": "unsigned int", "uint": "unsigned int",
+        "byte": "unsigned char", "string": "const char*", "IntPtr": "void*", "System.IntPtr": "void*",
+        "global::System.IntPtr": "void*", "nint": "void*"}
 CALL = re.compile(r"BribeNo691PINVOKE\.(\w+)\(")
 HEADER = re.compile(r"(?:public|protected|internal|private)\s+([^;{}()=]*?)\s*\b(\w+)\s*\(([^()]*)\)")
 CLASS = re.compile(r"\b(class|enum)\s+(\w+)(?:\s*:\s*([\w.:]+))?")
@@ -164,9 +165,8 @@ def collect(files, model):
                     t = rtype
                 t = short(t) if t else t
                 if t == "IntPtr":
-                    ret = "ptr"
                     mo = re.search(r"new [\w.]+\(cPtr, (true|false)", text[end:end + 400])
-                    own = not mo or mo.group(1) == "true"
+                    ret, own = ("ptr", mo.group(1) == "true") if mo else ("IntPtr", None)
                 elif t in PRIM or t == "void":
                     ret = t
                 elif t in model.enums:
@@ -188,7 +188,7 @@ def cs_param(kind, t, model):
         return CS_TYPE[kind]
     if kind == "ref":
         return "ref " + ("global::" + model.enums[t] if t in model.enums else t)
-    return "global::System.IntPtr" if t in ("IntPtr", "System.IntPtr", "global::System.IntPtr") else t
+    return "global::System.IntPtr" if PRIM.get(t) == "void*" else t
 
 
 def write_cs(entries, model, path):
@@ -209,6 +209,7 @@ def write_if_changed(path, text):
         f.write(text)
 
 
+C_SCALARS = {"short", "int", "double", "float", "char", "unsigned char", "long"}  # SWIGTYPE_p_ of these may be arrays
 C_RET = {"ptr": "void*", "IntPtr": "void*", "void": "void", "string": "char*", "bool": "unsigned int"}
 
 
@@ -228,9 +229,9 @@ def cpp_arg(i, kind, t, model, headers):
     a = "a%d" % i
     if kind == "ptr":
         if t.startswith("SWIGTYPE_p_"):
-            t = t[len("SWIGTYPE_p_"):]
+            t = t[len("SWIGTYPE_p_"):].replace("unsigned_", "unsigned ")
             headers.add(t[len("Handle_"):] if t.startswith("Handle_") else t)
-            return "swig_ref<%s>(%s)" % (t, a)
+            return ("swig_pointee<%s>(%s)" if t in C_SCALARS else "swig_ref<%s>(%s)") % (t, a)
         headers.add(t)
         return ("swig_transient<Handle(%s), %s>(%s)" % (t, t, a)) if model.transient(t) else "swig_ref<%s>(%s)" % (t, a)
     if kind == "enum":
@@ -245,6 +246,8 @@ def cpp_arg(i, kind, t, model, headers):
         return "*" + a
     if t == "bool":
         return "(%s != 0)" % a
+    if PRIM.get(t) == "void*":
+        return "swig_intptr(%s)" % a
     return a
 
 
@@ -261,13 +264,13 @@ def c_param(kind, t):
 def cpp_entry(e, model, classes, headers):
     what, cls, meth = owner(e.name, classes)
     if cls:
-        headers.add(cls)
+        headers.add("0" + cls)
     if e.wrap:
         headers.add(e.wrap[len("SWIGTYPE_p_"):] if e.wrap.startswith("SWIGTYPE_p_") else e.wrap)
     args = [cpp_arg(i, k, t, model, headers) for i, (k, t) in enumerate(e.args)]
     member = args[1:] if e.args and e.args[0][0] == "self" else args
     if what == "new":
-        expr = "swig_new(new %s(%s))" % (cls, ", ".join(args))
+        return "return swig_new(new %s(%s));" % (cls, ", ".join(args))
     elif what == "delete":
         return "delete (%s*)a0;" % cls
     elif what == "free":
@@ -293,7 +296,10 @@ def cpp_entry(e, model, classes, headers):
         headers.add(e.wrap[len("SWIGTYPE_p_Handle_"):])
         return "return (void*)new Handle(%s)(%s);" % (e.wrap[len("SWIGTYPE_p_Handle_"):], expr)
     if e.ret == "ptr":
-        return "return %s(%s);" % ("swig_own" if e.own else "swig_view", expr)
+        own = "swig_copy" if (e.wrap or "").startswith("SWIGTYPE_p_") else "swig_own"
+        return "return %s(%s);" % (own if e.own else "swig_view", expr)
+    if e.ret == "IntPtr":
+        return "return swig_intptr_result(%s);" % expr
     if e.ret == "string":
         return "return swig_string(%s);" % expr
     return "return (%s)(%s);" % (C_RET.get(e.ret, PRIM.get(e.ret, e.ret)), expr)
@@ -328,12 +334,12 @@ def main():
         pkg = (owner(e.name, classes)[1] or e.name.replace("new_", "").replace("delete_", "")).split("_")[0]
         fail = "" if ret == "void" else " return 0;"
         u = units.setdefault(pkg, (set(), []))
-        u[0].update(h for h in headers if os.path.exists(os.path.join(inc, h + ".hxx")))
+        u[0].update(h for h in headers if os.path.exists(os.path.join(inc, h.lstrip("0") + ".hxx")))
         u[1].append('SWIGEXPORT %s %s(%s) {\n  SWIG_TRY %s SWIG_CATCH%s\n}\n' % (ret, e.name, ps, body, fail))
     os.makedirs(out_dir, exist_ok=True)
     for pkg, (headers, bodies) in units.items():
         text = "// Generated by native/gen.py; do not edit.\n#include \"swig.h\"\n"
-        text += "".join("#include <%s.hxx>\n" % h for h in sorted(headers))
+        text += "".join("#include <%s.hxx>\n" % h.lstrip("0") for h in sorted(headers))  # owners ("0") first
         text += '\nextern "C" {\n\n' + "\n".join(bodies) + "\n}\n"
         write_if_changed(os.path.join(out_dir, pkg + ".cpp"), text)
     for f in os.listdir(out_dir):

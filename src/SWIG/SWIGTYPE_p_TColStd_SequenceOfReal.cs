@@ -4,7 +4,7 @@ using System;
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// An opaque pointer to a native TColStd_SequenceOfReal.
+/// Opaque pointer to a sequence of reals.
 /// </summary>
 public class SWIGTYPE_p_TColStd_SequenceOfReal {
   private HandleRef swigCPtr;
