@@ -159,16 +159,20 @@ public class ShapeHealingTests {
   }
 
   [Fact]
-  public void Job22_FixFaceWithoutBoundsAndSolidFromShell() {
+  public void Job22_FixFaceWithoutBoundsWithMessagesAndSolidFromShell() {
     // A face on a whole sphere without any wire gets the sphere's natural bounds.
     var sphere = new Geom_SphericalSurface(new gp_Ax3(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), 1);
     var fixFace = new ShapeFix_Face();
     fixFace.Init(sphere, 1e-7, true);
+    var messages = new ShapeExtend_MsgRegistrator();
+    fixFace.SetMsgRegistrator(messages);
     Assert.Equal(0, Count(fixFace.Face(), TopAbs_ShapeEnum.TopAbs_EDGE));
     Assert.True(fixFace.Perform());
     Assert.True(fixFace.Status(ShapeExtend_Status.ShapeExtend_DONE));
     // The seam (counted in both its orientations) and a degenerated edge at each pole.
     Assert.Equal(4, Count(fixFace.Face(), TopAbs_ShapeEnum.TopAbs_EDGE));
+    // The fix is reported to the registrator, against the face.
+    Assert.Equal(1, messages.MapShape().Extent());
 
     // The closed shell of a whole sphere makes a solid; BRepCheck finds the shell closed.
     TopoDS_Shell shell = new BRepBuilderAPI.BRepBuilderAPI_MakeShell(sphere).Shell();

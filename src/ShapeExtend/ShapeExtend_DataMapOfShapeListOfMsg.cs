@@ -46,6 +46,11 @@ public class ShapeExtend_DataMapOfShapeListOfMsg : IDisposable {
     }
   }
 
+  public int Extent() {
+    int ret = BribeNo691PINVOKE.ShapeExtend_DataMapOfShapeListOfMsg_Extent(swigCPtr);
+    return ret;
+  }
+
 }
 
 }
