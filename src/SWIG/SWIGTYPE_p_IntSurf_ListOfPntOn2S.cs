@@ -1,0 +1,25 @@
+namespace SWIG {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// An opaque pointer to a native IntSurf_ListOfPntOn2S.
+/// </summary>
+public class SWIGTYPE_p_IntSurf_ListOfPntOn2S {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_IntSurf_ListOfPntOn2S(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_IntSurf_ListOfPntOn2S() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_IntSurf_ListOfPntOn2S obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
