@@ -57,11 +57,16 @@ struct swig_bool {
   operator Standard_Boolean&() { return b; }
 };
 
-// A transient argument: a handle that also binds where C++ wants a non-const Handle(T)& (an out
-// parameter the proxy does not read back) or the object itself by reference.
+// A transient argument: a handle that also binds where C++ wants the object itself by reference, or
+// a non-const Handle(T)&, an out parameter: when the callee puts a new object there, the object the
+// caller passed takes its value, as the proxy keeps the caller's object.
+template <class T> typename std::enable_if<std::is_copy_assignable<T>::value>::type swig_assign(T* to, T* from) { *to = *from; }
+template <class T> typename std::enable_if<!std::is_copy_assignable<T>::value>::type swig_assign(T*, T*) {}
 template <class H, class T> struct swig_transient {
   H h;
-  explicit swig_transient(void* p) : h((T*)p) {}
+  T* given;
+  explicit swig_transient(void* p) : h((T*)p), given((T*)p) {}
+  ~swig_transient() { if (given && !h.IsNull() && (T*)h.operator->() != given) swig_assign(given, (T*)h.operator->()); }
   operator H&() { return h; }
   operator T&() { if (h.IsNull()) throw SwigNullArgument(); return *(T*)h.operator->(); }
 };

@@ -109,13 +109,17 @@ public class DataExchangeTests {
 
     var plane = new StepGeom_Plane();
     plane.Init(noName, placement);
-    Assert.True(StepToGeom_MakePlane.Convert(plane, new Geom.Geom_Plane(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1))));
+    var geomPlane = new Geom.Geom_Plane(new gp_Pnt(0, 0, 0), new gp_Dir(1, 0, 0));
+    Assert.True(StepToGeom_MakePlane.Convert(plane, geomPlane));
+    Assert.Equal(3, geomPlane.Location().Z());
+    Assert.Equal(1, geomPlane.Axis().Direction().Z(), 9);
 
     var cone = new StepGeom_ConicalSurface();
     cone.Init(noName, placement, 2, 0.5);
     Assert.Equal(0.5, cone.SemiAngle());
     var geomCone = new Geom.Geom_ConicalSurface(new gp_Ax3(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), 0.3, 1);
     Assert.True(StepToGeom_MakeConicalSurface.Convert(cone, geomCone));
+    Assert.Equal(0.5, geomCone.SemiAngle());
 
 
     // The faceted B-rep of the box file, built into a solid.
