@@ -81,4 +81,16 @@ public class IntersectionTests {
     Assert.Equal(TopAbs_State.TopAbs_IN, transition.StateBefore());
     Assert.Equal(TopAbs_State.TopAbs_OUT, transition.StateAfter());
   }
+
+  [Fact]
+  public void TransitionsOfA2dIntersectionPoint() {
+    var crossing = new IntRes2d.IntRes2d_Transition(false, IntRes2d.IntRes2d_Position.IntRes2d_Middle, IntRes2d.IntRes2d_TypeTrans.IntRes2d_In);
+    Assert.Equal(IntRes2d.IntRes2d_TypeTrans.IntRes2d_In, crossing.TransitionType());
+    Assert.Equal(IntRes2d.IntRes2d_Position.IntRes2d_Middle, crossing.PositionOnCurve());
+    Assert.False(crossing.IsTangent());
+    var touch = new IntRes2d.IntRes2d_Transition(true, IntRes2d.IntRes2d_Position.IntRes2d_Head, IntRes2d.IntRes2d_Situation.IntRes2d_Outside, true);
+    Assert.Equal(IntRes2d.IntRes2d_TypeTrans.IntRes2d_Touch, touch.TransitionType());
+    Assert.Equal(IntRes2d.IntRes2d_Situation.IntRes2d_Outside, touch.Situation());
+    Assert.True(touch.IsOpposite());
+  }
 }
