@@ -266,7 +266,7 @@ def cpp_entry(e, model, classes, headers):
     if cls:
         headers.add("0" + cls)
     if e.wrap:
-        headers.add(e.wrap[len("SWIGTYPE_p_"):] if e.wrap.startswith("SWIGTYPE_p_") else e.wrap)
+        headers.add(re.sub(r"^SWIGTYPE_p_(Handle_)?", "", e.wrap))
     args = [cpp_arg(i, k, t, model, headers) for i, (k, t) in enumerate(e.args)]
     member = args[1:] if e.args and e.args[0][0] == "self" else args
     if what == "new":
@@ -292,12 +292,10 @@ def cpp_entry(e, model, classes, headers):
         expr = "%s::%s(%s)" % (cls, meth, ", ".join(member))
     if e.ret == "void":
         return expr + ";"
-    if e.ret == "ptr" and e.wrap and e.wrap.startswith("SWIGTYPE_p_Handle_"):  # an opaque Handle: a heap copy
-        headers.add(e.wrap[len("SWIGTYPE_p_Handle_"):])
-        return "return (void*)new Handle(%s)(%s);" % (e.wrap[len("SWIGTYPE_p_Handle_"):], expr)
+    if e.ret == "ptr" and (e.wrap or "").startswith("SWIGTYPE_p_"):  # an opaque value, a Handle too
+        return "return %s(%s);" % ("swig_copy" if e.own else "swig_address", expr)
     if e.ret == "ptr":
-        own = "swig_copy" if (e.wrap or "").startswith("SWIGTYPE_p_") else "swig_own"
-        return "return %s(%s);" % (own if e.own else "swig_view", expr)
+        return "return %s(%s);" % ("swig_own" if e.own else "swig_view", expr)
     if e.ret == "IntPtr":
         return "return swig_intptr_result(%s);" % expr
     if e.ret == "string":

@@ -46,8 +46,12 @@ template <class T> struct swig_pointee {
   operator T*() const { return (T*)p; }
 };
 
-// A result C# wraps in a SWIGTYPE_p_T it owns: a heap copy of the value.
+// A result C# wraps in a SWIGTYPE_p_T (a Handle too): a heap copy of the value when C# owns it, else
+// the pointer C++ returns or the address of the reference it returns.
 template <class T> void* swig_copy(const T& r) { return new T(r); }
+template <class T> void* swig_address(T* p) { return (void*)p; }
+template <class T> typename std::enable_if<std::is_lvalue_reference<T>::value, void*>::type swig_address(T&& r) { return (void*)&r; }
+template <class T> typename std::enable_if<!std::is_lvalue_reference<T>::value, void*>::type swig_address(T&& r) { return swig_copy(r); }
 
 // A ref bool: the 4-byte .NET value is copied into a Standard_Boolean and written back after the call.
 struct swig_bool {
