@@ -37,7 +37,7 @@ public class ViewerFixture {
 
   /// <summary>A closed cylinder surface of radius 1 and height 1 about Z, as a shell.</summary>
   public static TopoDS_Shape Cylinder() {
-    var surface = new Geom_CylindricalSurface(new gp_Ax3(new gp_Ax2(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1))), 1);
+    var surface = new Geom_CylindricalSurface(new gp_Ax3(Check.ZAxis()), 1);
     return new BRepBuilderAPI.BRepBuilderAPI_MakeShell(surface, 0, 2 * Math.PI, 0, 1).Shell();
   }
 
@@ -95,7 +95,7 @@ public class ViewerTests : IClassFixture<ViewerFixture> {
 
   [Fact]
   public void InteractiveObjectsAreDisplayedErasedSelectedAndHighlighted() {
-    var origin = new gp_Ax2(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1));
+    var origin = Check.ZAxis();
     var triangulation = new Poly.Poly_Triangulation(3, 1, false);
     triangulation.ChangeNodes().SetValue(1, new gp_Pnt(0, 0, 0));
     triangulation.ChangeNodes().SetValue(2, new gp_Pnt(1, 0, 0));
@@ -145,13 +145,13 @@ public class ViewerTests : IClassFixture<ViewerFixture> {
     var equator = new gp_Pln(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1));
     var inner = TopologyTests.FreeEdges(TopologyTests.Sew(new BRepAlgoAPI.BRepAlgoAPI_Section(TopologyTests.Ball(0, 1), equator).Shape()));
     var outer = TopologyTests.FreeEdges(TopologyTests.Sew(new BRepAlgoAPI.BRepAlgoAPI_Section(TopologyTests.Ball(0, 2), equator).Shape()));
-    var ellipse = new Geom_Ellipse(new gp_Ax2(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), 3, 1);
+    var ellipse = new Geom_Ellipse(Check.ZAxis(), 3, 1);
     var sweep = new Geom_SurfaceOfLinearExtrusion(ellipse, new gp_Dir(0, 0, 1));
     var ellipses = TopologyTests.FreeEdges(TopologyTests.Sew(new BRepBuilderAPI.BRepBuilderAPI_MakeShell(sweep, 0, 2 * Math.PI, 0, 1).Shell()));
     var square = TopologyTests.FreeEdges(TopologyTests.Sew(TopologyTests.Square(0, 1, 0, 1)));
     var middle = TopologyTests.FreeEdges(TopologyTests.Sew(TopologyTests.Square(0.5, 1, 0, 1)));
 
-    var diameter = new AIS_DiameterDimension(new gp_Circ(new gp_Ax2(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), 1));
+    var diameter = new AIS_DiameterDimension(new gp_Circ(Check.ZAxis(), 1));
     Assert.Equal(1, diameter.Circle().Radius(), 9);
     var text = new TCollection.TCollection_ExtendedString("r");
     AIS_Relation[] relations = {
