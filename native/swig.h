@@ -7,6 +7,7 @@
 #include <cstdint>
 #include <exception>
 #include <type_traits>
+#include <utility>
 #include <Standard_Failure.hxx>
 #include <Standard_Transient.hxx>
 #include <Standard_Type.hxx>
@@ -104,19 +105,15 @@ template <class T> typename std::enable_if<swig_is_handle<T>::value, void*>::typ
 }
 template <class T> void* swig_own(T* p) { return swig_new(const_cast<typename std::remove_const<T>::type*>(p)); }
 template <class T> typename std::enable_if<!swig_is_handle<T>::value && !std::is_pointer<T>::value, void*>::type swig_own(const T& r) {
-  return new T(r);
+  return swig_copy(r);
 }
 
-// A result C# only views: a handle's raw pointer, or the address of the reference C++ returns.
+// A result C# only views: a handle's raw pointer, else as swig_address.
 template <class T> typename std::enable_if<swig_is_handle<typename std::decay<T>::type>::value, void*>::type swig_view(T&& h) {
   return h.IsNull() ? 0 : (void*)h.operator->();
 }
-template <class T> void* swig_view(T* p) { return (void*)p; }
-template <class T> typename std::enable_if<!swig_is_handle<typename std::decay<T>::type>::value && std::is_lvalue_reference<T>::value, void*>::type swig_view(T&& r) {
-  return (void*)&r;
-}
-template <class T> typename std::enable_if<!swig_is_handle<typename std::decay<T>::type>::value && !std::is_lvalue_reference<T>::value && !std::is_pointer<T>::value, void*>::type swig_view(T&& r) {
-  return new typename std::decay<T>::type(r);
+template <class T> typename std::enable_if<!swig_is_handle<typename std::decay<T>::type>::value, void*>::type swig_view(T&& r) {
+  return swig_address(std::forward<T>(r));
 }
 
 #endif
