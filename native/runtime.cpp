@@ -2,6 +2,7 @@
 // cannot express (gen.py skips every name defined in this folder).
 #include "swig.h"
 #include <Standard_Version.hxx>
+#include <map>
 
 typedef void (*SwigExceptionCallback)(const char* message);
 typedef char* (*SwigStringCallback)(const char* s);
@@ -44,6 +45,11 @@ SWIGEXPORT char* Standard_Version_String() { return swig_string(OCC_VERSION_COMP
 SWIGEXPORT void* new_Standard_Version() { return new char; }
 SWIGEXPORT void delete_Standard_Version(void* p) { delete (char*)p; }
 
+}
+
+swig_assigner& swig_assigner_of(const Handle(Standard_Type)& type) {
+  static std::map<const Standard_Type*, swig_assigner> assigners;
+  return assigners[type.operator->()];
 }
 
 void swig_failure(const Standard_Failure& e) {

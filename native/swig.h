@@ -1,5 +1,5 @@
 // The runtime every generated and hand-written entry shares: export macro, SWIG's exception and
-// string callbacks, and the argument and result conversions of the mapping in DESIGN.md.
+// string callbacks, and the argument and result conversions of the mapping native/gen.py states.
 #ifndef BRIBENO691_SWIG_H
 #define BRIBENO691_SWIG_H
 
@@ -63,15 +63,27 @@ struct swig_bool {
 };
 
 // A transient argument: a handle that also binds where C++ wants the object itself by reference, or
-// a non-const Handle(T)&, an out parameter: when the callee puts a new object there, the object the
-// caller passed takes its value, as the proxy keeps the caller's object.
-template <class T> typename std::enable_if<std::is_copy_assignable<T>::value>::type swig_assign(T* to, T* from) { *to = *from; }
-template <class T> typename std::enable_if<!std::is_copy_assignable<T>::value>::type swig_assign(T*, T*) {}
+// a non-const Handle(T)&, an out parameter: when the callee puts a new object there of the same
+// concrete class as the object the caller passed, the caller's object (which the proxy keeps) takes
+// its value whole, copied as that class; else it stays as it was. Each generated unit registers the
+// copy of the transient classes whose entries it holds.
+typedef void (*swig_assigner)(Standard_Transient* to, const Standard_Transient* from);
+swig_assigner& swig_assigner_of(const Handle(Standard_Type)& type);
+template <class T> typename std::enable_if<std::is_copy_assignable<T>::value && !std::is_abstract<T>::value>::type swig_register_assign(const Handle(Standard_Type)& type) {
+  swig_assigner_of(type) = [](Standard_Transient* to, const Standard_Transient* from) { *(T*)to = *(const T*)from; };
+}
+template <class T> typename std::enable_if<!std::is_copy_assignable<T>::value || std::is_abstract<T>::value>::type swig_register_assign(const Handle(Standard_Type)&) {}
 template <class H, class T> struct swig_transient {
   H h;
   T* given;
   explicit swig_transient(void* p) : h((T*)p), given((T*)p) {}
-  ~swig_transient() { if (given && !h.IsNull() && (T*)h.operator->() != given) swig_assign(given, (T*)h.operator->()); }
+  ~swig_transient() {
+    Standard_Transient* now = h.IsNull() ? 0 : (T*)h.operator->();
+    if (given && now && now != given && now->DynamicType() == given->DynamicType()) {
+      swig_assigner assign = swig_assigner_of(now->DynamicType());
+      if (assign) assign(given, now);
+    }
+  }
   operator H&() { return h; }
   operator T&() { if (h.IsNull()) throw SwigNullArgument(); return *(T*)h.operator->(); }
 };

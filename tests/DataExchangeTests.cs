@@ -121,6 +121,21 @@ public class DataExchangeTests {
     Assert.True(StepToGeom_MakeConicalSurface.Convert(cone, geomCone));
     Assert.Equal(0.5, geomCone.SemiAngle());
 
+    // A converter's new surface is taken whole by a receiver of its class; one of another class stays.
+    string cylinder = Path.Combine(Path.GetTempPath(), "bribe_cylinder.stp");
+    File.WriteAllText(cylinder, "ISO-10303-21;\nHEADER;\nFILE_DESCRIPTION((''),'2;1');\nFILE_NAME('c','',(''),(''),'','','');\n" +
+      "FILE_SCHEMA(('AUTOMOTIVE_DESIGN { 1 0 10303 214 1 1 1 1 }'));\nENDSEC;\nDATA;\n#1=CARTESIAN_POINT('',(0.,0.,2.));\n" +
+      "#2=DIRECTION('',(0.,0.,1.));\n#3=DIRECTION('',(1.,0.,0.));\n#4=AXIS2_PLACEMENT_3D('',#1,#2,#3);\n" +
+      "#5=CYLINDRICAL_SURFACE('',#4,1.5);\nENDSEC;\nEND-ISO-10303-21;\n");
+    var stepCylinder = StepGeom_ElementarySurface.DownCast(Read(cylinder, IFSelect_ReturnStatus.IFSelect_RetDone).Model().Value(5));
+    var geomCylinder = new Geom.Geom_CylindricalSurface(new gp_Ax3(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), 1);
+    Assert.True(StepToGeom_MakeElementarySurface.Convert(stepCylinder, geomCylinder));
+    Assert.Equal(1.5, geomCylinder.Radius());
+    Assert.Equal(2, geomCylinder.Location().Z());
+    var otherClass = new Geom.Geom_Plane(new gp_Pnt(0, 0, 7), new gp_Dir(1, 0, 0));
+    Assert.True(StepToGeom_MakeElementarySurface.Convert(stepCylinder, otherClass));
+    Assert.Equal(7, otherClass.Location().Z());
+    Assert.Equal(1, otherClass.Axis().Direction().X());
 
     // The faceted B-rep of the box file, built into a solid.
     var reader = Read(Data("box.stp"), IFSelect_ReturnStatus.IFSelect_RetDone);
