@@ -184,6 +184,17 @@ public class FillingPlateTests {
     gp_XYZ mid = plate.Evaluate(new gp_XY(0.5, 0.5));
     Assert.Equal(1.0, mid.Z(), 6);
     Assert.Equal(0.0, plate.Evaluate(new gp_XY(1, 0)).Z(), 6);
+
+    // A line constraint keeps the middle's deformation on the line z = 1, y = 0.
+    var onLine = new Plate_Plate();
+    foreach (var corner in new[] { new gp_XY(0, 0), new gp_XY(1, 0), new gp_XY(0, 1), new gp_XY(1, 1) })
+      onLine.Load(new Plate_PinpointConstraint(corner, new gp_XYZ(0, 0, 0)));
+    onLine.Load(new Plate_LineConstraint(new gp_XY(0.5, 0.5), new gp_Lin(new gp_Pnt(0, 0, 1), new gp_Dir(1, 0, 0))));
+    onLine.SolveTI(2);
+    Assert.True(onLine.IsDone());
+    gp_XYZ d = onLine.Evaluate(new gp_XY(0.5, 0.5));
+    Assert.Equal(1.0, d.Z(), 6);
+    Assert.Equal(0.0, d.Y(), 6);
   }
 
   [Fact]

@@ -38,6 +38,14 @@ public class ShapeHealingTests {
     return data;
   }
 
+  // The free edge of a square whose two ends both meet the condition.
+  static TopoDS_Edge Side(TopoDS_Shell square, Func<gp_Pnt, bool> on) {
+    return TopologyTests.FreeEdges(TopologyTests.Sew(square)).Find(e => {
+      var c = new BRepAdaptor.BRepAdaptor_Curve(e);
+      return on(c.Value(c.FirstParameter())) && on(c.Value(c.LastParameter()));
+    });
+  }
+
   [Fact]
   public void Job20_CombineVertexScaleItAndReShapeAWire() {
     // Two vertices 1 apart with tolerance 0.1 combine into one at the middle whose tolerance sphere
@@ -100,6 +108,25 @@ public class ShapeHealingTests {
     Assert.False(open.CheckConnected(2, 1e-7));
     Assert.True(open.LastCheckStatus(ShapeExtend_Status.ShapeExtend_OK));
 
+    // The top side of one square crosses the left side of another at (0.5, 1).
+    var crossing = new ShapeExtend_WireData();
+    crossing.Add(Side(TopologyTests.Square(0, 1, 0, 1), p => Math.Abs(p.Y() - 1) < 1e-9));
+    crossing.Add(Side(TopologyTests.Square(0.5, 1.5, 0.5, 1.5), p => Math.Abs(p.X() - 0.5) < 1e-9));
+    var crossed = new ShapeAnalysis_Wire();
+    crossed.Load(crossing);
+    crossed.SetSurface(new Geom_Plane(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)));
+    crossed.SetPrecision(1e-7);
+    var points2d = new IntRes2d.IntRes2d_SequenceOfIntersectionPoint();
+    var points3d = new TColgp_SequenceOfPnt();
+    var errors = new GeomPlate.GeomPlate_HArray1OfSequenceOfReal(1, 1).ChangeValue(1);
+    Assert.True(crossed.CheckIntersectingEdges(1, 2, ref points2d, ref points3d, errors));
+    Assert.Equal(1, points2d.Length());
+    Assert.Equal(1, points3d.Length());
+    Check.Point(points3d.Value(1), 0.5, 1, 0);
+    Check.Point(points2d.Value(1).Value(), 0.5, 1);
+    Check.Point(new BRepAdaptor.BRepAdaptor_Curve(crossing.Edge(1)).Value(points2d.Value(1).ParamOnFirst()), 0.5, 1, 0);
+    Check.Point(new BRepAdaptor.BRepAdaptor_Curve(crossing.Edge(2)).Value(points2d.Value(1).ParamOnSecond()), 0.5, 1, 0);
+
     // A sphere degenerates at both poles, a cone at its apex.
     var sphere = new ShapeAnalysis_Surface(new Geom_SphericalSurface(new gp_Ax3(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)), 2));
     Assert.Equal(2, sphere.NbSingularities(1e-7));
@@ -131,6 +158,13 @@ public class ShapeHealingTests {
     Assert.True(fixOrder.FixReorder());
     Assert.True(fixOrder.StatusReorder(ShapeExtend_Status.ShapeExtend_DONE1));
     Assert.False(fixOrder.Analyzer().CheckOrder(true, true));
+    var order = new ShapeAnalysis_WireOrder();
+    var fixByOrder = new ShapeFix_Wire();
+    fixByOrder.Load(Pick(square, 1, 3, 2, 4));
+    fixByOrder.SetPrecision(1e-7);
+    Assert.True(fixByOrder.Analyzer().CheckOrder(order, true, true));
+    Assert.True(fixByOrder.FixReorder(order));
+    Assert.False(fixByOrder.Analyzer().CheckOrder(true, true));
 
     var bad = Pick(square, 1, 2, 3);
     bad.Add(SquareEdges().Edge(4));

@@ -92,6 +92,27 @@ public class TopologyTests {
     Assert.True(cut.IsDone());
     Assert.False(cut.Shape().IsNull());
     Assert.True(cut.SectionEdges().Extent() > 0);
+    // Each edge of the section, read from its list, lies on the ball's equator.
+    for (var edges = cut.SectionEdges(); edges.Extent() > 0; edges.RemoveFirst()) {
+      foreach (var e in FreeEdges(Sew(edges.First()))) {
+        var c = new BRepAdaptor.BRepAdaptor_Curve(e);
+        gp_Pnt p = c.Value((c.FirstParameter() + c.LastParameter()) / 2);
+        Assert.Equal(1, Math.Sqrt(p.X() * p.X() + p.Y() * p.Y()), 6);
+        Assert.Equal(0, p.Z(), 9);
+      }
+    }
+    // A fuse given its arguments and tools as lists: the equator of each ball is in its section.
+    var arguments = new TopTools.TopTools_ListOfShape();
+    arguments.Append(Ball(0, 1));
+    var tools = new TopTools.TopTools_ListOfShape();
+    tools.Append(Ball(3, 1));
+    var listed = new BRepAlgoAPI_Fuse();
+    listed.SetArguments(arguments);
+    listed.SetTools(tools);
+    listed.Build();
+    Assert.True(listed.IsDone());
+    var equators = new BRepAlgoAPI_Section(listed.Shape(), new gp_Pln(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1)));
+    Assert.Equal(2 * cut.SectionEdges().Extent(), equators.SectionEdges().Extent());
     var miss = new BRepAlgoAPI_Section(Ball(0, 1), new gp_Pln(new gp_Pnt(0, 0, 5), new gp_Dir(0, 0, 1)));
     Assert.Equal(0, miss.SectionEdges().Extent());
   }
@@ -138,6 +159,10 @@ public class TopologyTests {
     Assert.True(modification.NewPoint(new BRepBuilderAPI_MakeWire(edges[0], edges[1]).Vertex(), ref p, ref tol));
     Assert.Equal(3, p.Z(), 9);
     Assert.True(tol > 0);
+    var line = new Geom_Line(new gp_Pnt(0, 0, 0), new gp_Dir(1, 0, 0));
+    var location = new TopLoc.TopLoc_Location();
+    Assert.True(modification.NewCurve(edges[0], line, ref location, ref tol));
+    Assert.Equal(3, line.Value(0).Z(), 9);
   }
 
   [Fact]

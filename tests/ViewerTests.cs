@@ -117,6 +117,12 @@ public class ViewerTests : IClassFixture<ViewerFixture> {
     }
     f.Context.Erase(objects[0], false);
     Assert.False(f.Context.IsDisplayed(objects[0]));
+    var shown = new AIS_ListOfInteractive();
+    f.Context.DisplayedObjects(shown);
+    Assert.Equal(objects.Length - 1, shown.Extent());
+    var sequence = new AIS_SequenceOfInteractive();
+    foreach (var o in objects) sequence.Append(o);
+    Assert.Equal(objects.Length, sequence.Length());
     Assert.Equal(AIS_DisplayStatus.AIS_DS_Erased, f.Context.DisplayStatus(objects[0]));
     f.Context.Redisplay(objects[1], false);
     foreach (var o in objects) f.Context.Remove(o, false);
@@ -153,6 +159,7 @@ public class ViewerTests : IClassFixture<ViewerFixture> {
 
     var diameter = new AIS_DiameterDimension(new gp_Circ(Check.ZAxis(), 1));
     Assert.Equal(1, diameter.Circle().Radius(), 9);
+    Assert.Equal(2, diameter.GetValue(), 9);
     var text = new TCollection.TCollection_ExtendedString("r");
     AIS_Relation[] relations = {
       new AIS_MaxRadiusDimension(ellipses[0], 3, text),

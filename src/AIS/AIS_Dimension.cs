@@ -43,6 +43,11 @@ public class AIS_Dimension : AIS_InteractiveObject {
     if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public double GetValue() {
+    double ret = BribeNo691PINVOKE.AIS_Dimension_GetValue(swigCPtr);
+    return ret;
+  }
+
   public virtual gp.gp_Pnt GetTextPosition() {
     gp.gp_Pnt ret = new gp.gp_Pnt(BribeNo691PINVOKE.AIS_Dimension_GetTextPosition(swigCPtr), true);
     return ret;

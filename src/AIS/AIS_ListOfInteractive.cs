@@ -46,6 +46,14 @@ public class AIS_ListOfInteractive : IDisposable {
     }
   }
 
+  public AIS_ListOfInteractive() : this(BribeNo691PINVOKE.new_AIS_ListOfInteractive__SWIG_0(), true) {
+  }
+
+  public int Extent() {
+    int ret = BribeNo691PINVOKE.AIS_ListOfInteractive_Extent(swigCPtr);
+    return ret;
+  }
+
 }
 
 }

@@ -47,6 +47,21 @@ public class IntRes2d_IntersectionPoint : IDisposable {
     }
   }
 
+  public gp.gp_Pnt2d Value() {
+    gp.gp_Pnt2d ret = new gp.gp_Pnt2d(BribeNo691PINVOKE.IntRes2d_IntersectionPoint_Value(swigCPtr), false, this);
+    return ret;
+  }
+
+  public double ParamOnFirst() {
+    double ret = BribeNo691PINVOKE.IntRes2d_IntersectionPoint_ParamOnFirst(swigCPtr);
+    return ret;
+  }
+
+  public double ParamOnSecond() {
+    double ret = BribeNo691PINVOKE.IntRes2d_IntersectionPoint_ParamOnSecond(swigCPtr);
+    return ret;
+  }
+
 }
 
 }

@@ -46,6 +46,20 @@ public class IntRes2d_SequenceOfIntersectionPoint : IDisposable {
     }
   }
 
+  public IntRes2d_SequenceOfIntersectionPoint() : this(BribeNo691PINVOKE.new_IntRes2d_SequenceOfIntersectionPoint__SWIG_0(), true) {
+  }
+
+  public int Length() {
+    int ret = BribeNo691PINVOKE.IntRes2d_SequenceOfIntersectionPoint_Length(swigCPtr);
+    return ret;
+  }
+
+  public IntRes2d_IntersectionPoint Value(int Index) {
+    IntRes2d_IntersectionPoint ret = new IntRes2d_IntersectionPoint(BribeNo691PINVOKE.IntRes2d_SequenceOfIntersectionPoint_Value(swigCPtr, Index), false, this);
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

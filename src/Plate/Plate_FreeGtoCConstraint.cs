@@ -46,6 +46,10 @@ public class Plate_FreeGtoCConstraint : IDisposable {
     }
   }
 
+  public Plate_FreeGtoCConstraint(gp.gp_XY point2d, Plate_D1 D1S, Plate_D1 D1T) : this(BribeNo691PINVOKE.new_Plate_FreeGtoCConstraint__SWIG_2(gp.gp_XY.getCPtr(point2d), Plate_D1.getCPtr(D1S), Plate_D1.getCPtr(D1T)), true) {
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -46,6 +46,10 @@ public class Plate_LineConstraint : IDisposable {
     }
   }
 
+  public Plate_LineConstraint(gp.gp_XY point2d, gp.gp_Lin lin) : this(BribeNo691PINVOKE.new_Plate_LineConstraint__SWIG_2(gp.gp_XY.getCPtr(point2d), gp.gp_Lin.getCPtr(lin)), true) {
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -46,6 +46,9 @@ public class ShapeAnalysis_WireOrder : IDisposable {
     }
   }
 
+  public ShapeAnalysis_WireOrder() : this(BribeNo691PINVOKE.new_ShapeAnalysis_WireOrder__SWIG_0(), true) {
+  }
+
 }
 
 }

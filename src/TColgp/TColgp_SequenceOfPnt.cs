@@ -46,6 +46,20 @@ public class TColgp_SequenceOfPnt : IDisposable {
     }
   }
 
+  public TColgp_SequenceOfPnt() : this(BribeNo691PINVOKE.new_TColgp_SequenceOfPnt__SWIG_0(), true) {
+  }
+
+  public int Length() {
+    int ret = BribeNo691PINVOKE.TColgp_SequenceOfPnt_Length(swigCPtr);
+    return ret;
+  }
+
+  public gp.gp_Pnt Value(int Index) {
+    gp.gp_Pnt ret = new gp.gp_Pnt(BribeNo691PINVOKE.TColgp_SequenceOfPnt_Value(swigCPtr, Index), false, this);
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -46,6 +46,11 @@ public class TCollection_BaseSequence : IDisposable {
     }
   }
 
+  public int Length() {
+    int ret = BribeNo691PINVOKE.TCollection_BaseSequence_Length(swigCPtr);
+    return ret;
+  }
+
 }
 
 }

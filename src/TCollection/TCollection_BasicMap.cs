@@ -46,6 +46,11 @@ public class TCollection_BasicMap : IDisposable {
     }
   }
 
+  public int Extent() {
+    int ret = BribeNo691PINVOKE.TCollection_BasicMap_Extent(swigCPtr);
+    return ret;
+  }
+
 }
 
 }

@@ -46,6 +46,9 @@ public class TopLoc_Location : IDisposable {
     }
   }
 
+  public TopLoc_Location() : this(BribeNo691PINVOKE.new_TopLoc_Location__SWIG_0(), true) {
+  }
+
 }
 
 }

@@ -51,6 +51,25 @@ public class TopTools_ListOfShape : IDisposable {
     return ret;
   }
 
+  public TopTools_ListOfShape() : this(BribeNo691PINVOKE.new_TopTools_ListOfShape__SWIG_0(), true) {
+  }
+
+  public void Append(TopoDS.TopoDS_Shape I) {
+    BribeNo691PINVOKE.TopTools_ListOfShape_Append__SWIG_0(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(I));
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public TopoDS.TopoDS_Shape First() {
+    TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(BribeNo691PINVOKE.TopTools_ListOfShape_First(swigCPtr), false, this);
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void RemoveFirst() {
+    BribeNo691PINVOKE.TopTools_ListOfShape_RemoveFirst(swigCPtr);
+    if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }
