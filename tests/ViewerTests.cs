@@ -74,7 +74,10 @@ public class ViewerTests : IClassFixture<ViewerFixture> {
     layer.SetColor(green);
     layer.DrawRectangle(150, 100, 40, 40);
     layer.SetTextAttributes("DejaVu Sans", Aspect_TypeOfDisplayText.Aspect_TODT_NORMAL, green);
-    layer.DrawText("layer", 10, 130, 12);
+    layer.DrawText("layer", 10, 100, 12);
+    double width = 0, ascent = 0, descent = 0;
+    layer.TextSize("layer", 12, ref width, ref ascent, ref descent);
+    Assert.True(width > 0 && ascent > 0, "the font is found and measures the text");
     layer.End();
     f.View.Redraw();
     string file = Path.Combine(Path.GetTempPath(), "bribeno691-view.ppm");
@@ -84,6 +87,11 @@ public class ViewerTests : IClassFixture<ViewerFixture> {
     byte[] wall = f.Pixel(ppm, ViewerFixture.Width / 2, ViewerFixture.Height * 4 / 5);
     Assert.True(wall[2] > wall[0], "the front wall of the blue cylinder");
     Assert.Equal(new byte[] { 0, 255, 0 }, f.Pixel(ppm, 170, 8));
+    int text = 0;  // the layer's green text, in the view's upper left quarter
+    for (int x = 0; x < ViewerFixture.Width / 2; x++)
+      for (int y = 0; y < ViewerFixture.Height / 2; y++)
+        if (f.Pixel(ppm, x, y)[1] > 128 && f.Pixel(ppm, x, y)[0] < 128) text++;
+    Assert.True(text > 10, "the layer's text is drawn");
     layer.Clear();
     f.View.ColorScaleDisplay();
     Assert.Equal(Aspect_GridType.Aspect_GT_Rectangular, f.Viewer.GridType());
