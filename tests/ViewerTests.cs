@@ -89,8 +89,10 @@ public class ViewerTests : IClassFixture<ViewerFixture> {
     Assert.Equal(new byte[] { 0, 255, 0 }, f.Pixel(ppm, 170, 8));
     int text = 0;  // the layer's green text, in the view's upper left quarter
     for (int x = 0; x < ViewerFixture.Width / 2; x++)
-      for (int y = 0; y < ViewerFixture.Height / 2; y++)
-        if (f.Pixel(ppm, x, y)[1] > 128 && f.Pixel(ppm, x, y)[0] < 128) text++;
+      for (int y = 0; y < ViewerFixture.Height / 2; y++) {
+        byte[] px = f.Pixel(ppm, x, y);
+        if (px[1] > 128 && px[0] < 128) text++;
+      }
     Assert.True(text > 10, "the layer's text is drawn");
     layer.Clear();
     f.View.ColorScaleDisplay();
