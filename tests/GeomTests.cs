@@ -61,6 +61,8 @@ public class GeomTests {
     var trimmed = new Geom_RectangularTrimmedSurface(plane, 0, 1, 0, 2);
     trimmed.Bounds(ref u1, ref u2, ref v1, ref v2);
     Assert.Equal(new[] { 0.0, 1, 0, 2 }, new[] { u1, u2, v1, v2 });
+    var e = Assert.Throws<ApplicationException>(() => trimmed.SetTrim(1, 1, 0, 2));
+    Assert.Contains("Standard_ConstructionError", e.Message);
 
     var poles = new TColgp.TColgp_Array2OfPnt(1, 2, 1, 2);
     poles.SetValue(1, 1, new gp_Pnt(0, 0, 0));

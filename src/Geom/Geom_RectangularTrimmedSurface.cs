@@ -51,19 +51,22 @@ public class Geom_RectangularTrimmedSurface : Geom_BoundedSurface {
   }
 
   /// <summary>
-  /// Unlike the constructors, none of the SetTrim overloads checks for a pending native exception.
-  /// An invalid trim is therefore not reported here and may appear on a later call.
+  /// As in the constructors, each SetTrim overload checks for a pending native exception.
+  /// An invalid trim is therefore reported here as a managed exception.
   /// </summary>
   public void SetTrim(double U1, double U2, double V1, double V2, bool USense, bool VSense) {
     SWIG.BribeNo691PINVOKE.Geom_RectangularTrimmedSurface_SetTrim__SWIG_0(swigCPtr, U1, U2, V1, V2, USense, VSense);
+    if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetTrim(double U1, double U2, double V1, double V2, bool USense) {
     SWIG.BribeNo691PINVOKE.Geom_RectangularTrimmedSurface_SetTrim__SWIG_1(swigCPtr, U1, U2, V1, V2, USense);
+    if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetTrim(double U1, double U2, double V1, double V2) {
     SWIG.BribeNo691PINVOKE.Geom_RectangularTrimmedSurface_SetTrim__SWIG_2(swigCPtr, U1, U2, V1, V2);
+    if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
@@ -71,10 +74,12 @@ public class Geom_RectangularTrimmedSurface : Geom_BoundedSurface {
   /// </summary>
   public void SetTrim(double Param1, double Param2, bool UTrim, bool Sense) {
     SWIG.BribeNo691PINVOKE.Geom_RectangularTrimmedSurface_SetTrim__SWIG_3(swigCPtr, Param1, Param2, UTrim, Sense);
+    if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetTrim(double Param1, double Param2, bool UTrim) {
     SWIG.BribeNo691PINVOKE.Geom_RectangularTrimmedSurface_SetTrim__SWIG_4(swigCPtr, Param1, Param2, UTrim);
+    if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
