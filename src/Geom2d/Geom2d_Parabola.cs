@@ -44,11 +44,11 @@ public class Geom2d_Parabola : Geom2d_Conic {
   }
 
   /// <summary>
-  /// Unlike the other setters, there is no pending-exception check here, so a native error raised
-  /// by this call is not rethrown at this point.
+  /// As with the other setters, a native error raised by this call is rethrown at this point.
   /// </summary>
   public void SetFocal(double Focal) {
     SWIG.BribeNo691PINVOKE.Geom2d_Parabola_SetFocal(swigCPtr, Focal);
+    if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>
