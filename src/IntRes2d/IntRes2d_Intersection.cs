@@ -65,9 +65,9 @@ public class IntRes2d_Intersection : IDisposable {
   }
 
   public IntRes2d_IntersectionPoint Point(int N) {
-    // The returned point is borrowed from this result and holds no parent reference. It must not
+    // The returned point is borrowed from this result and holds a parent reference to it. It must not
     // be used after this result is disposed.
-    IntRes2d_IntersectionPoint ret = new IntRes2d_IntersectionPoint(SWIG.BribeNo691PINVOKE.IntRes2d_Intersection_Point(swigCPtr, N), false);
+    IntRes2d_IntersectionPoint ret = new IntRes2d_IntersectionPoint(SWIG.BribeNo691PINVOKE.IntRes2d_Intersection_Point(swigCPtr, N), false, this);
     return ret;
   }
 
@@ -78,7 +78,7 @@ public class IntRes2d_Intersection : IDisposable {
 
   public IntRes2d_IntersectionSegment Segment(int N) {
     // The returned segment is borrowed the same way as Point, with the same lifetime rule.
-    IntRes2d_IntersectionSegment ret = new IntRes2d_IntersectionSegment(SWIG.BribeNo691PINVOKE.IntRes2d_Intersection_Segment(swigCPtr, N), false);
+    IntRes2d_IntersectionSegment ret = new IntRes2d_IntersectionSegment(SWIG.BribeNo691PINVOKE.IntRes2d_Intersection_Segment(swigCPtr, N), false, this);
     return ret;
   }
 
