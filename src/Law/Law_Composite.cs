@@ -83,9 +83,8 @@ public class Law_Composite : Law_Function {
   }
 
   public Law_Laws ChangeLaws() {
-    // The returned list is not owned and keeps no reference to this law, so it must not outlive
-    // this object.
-    Law_Laws ret = new Law_Laws(BribeNo691PINVOKE.Law_Composite_ChangeLaws(swigCPtr), false);
+    // The returned list is not owned; it keeps this law reachable for as long as it is.
+    Law_Laws ret = new Law_Laws(BribeNo691PINVOKE.Law_Composite_ChangeLaws(swigCPtr), false, this);
     return ret;
   }
 
