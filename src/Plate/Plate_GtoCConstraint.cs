@@ -92,9 +92,9 @@ namespace Plate {
     }
 
     public Plate_PinpointConstraint GetPPC(int Index) {
-      // Non-owning and with no parent reference, so the returned constraint must not be used after
-      // this object is disposed.
-      Plate_PinpointConstraint ret = new Plate_PinpointConstraint(BribeNo691PINVOKE.Plate_GtoCConstraint_GetPPC(swigCPtr, Index), false);
+      // Non-owning; passing this as parent keeps the constraint alive while the result is reachable,
+      // but the returned constraint must not be used after this object is disposed.
+      Plate_PinpointConstraint ret = new Plate_PinpointConstraint(BribeNo691PINVOKE.Plate_GtoCConstraint_GetPPC(swigCPtr, Index), false, this);
       return ret;
     }
 
