@@ -100,14 +100,13 @@ public class StepGeom_Array1OfTrimmingSelect : IDisposable {
   }
 
   public StepGeom_TrimmingSelect Value(int Index) {
-    // The element wrapper does not own its native pointer and records no parent, so it does not
-    // keep this array reachable.
-    StepGeom_TrimmingSelect ret = new StepGeom_TrimmingSelect(BribeNo691PINVOKE.StepGeom_Array1OfTrimmingSelect_Value(swigCPtr, Index), false);
+    // The element wrapper does not own its native pointer; it keeps this array reachable.
+    StepGeom_TrimmingSelect ret = new StepGeom_TrimmingSelect(BribeNo691PINVOKE.StepGeom_Array1OfTrimmingSelect_Value(swigCPtr, Index), false, this);
     return ret;
   }
 
   public StepGeom_TrimmingSelect ChangeValue(int Index) {
-    StepGeom_TrimmingSelect ret = new StepGeom_TrimmingSelect(BribeNo691PINVOKE.StepGeom_Array1OfTrimmingSelect_ChangeValue(swigCPtr, Index), false);
+    StepGeom_TrimmingSelect ret = new StepGeom_TrimmingSelect(BribeNo691PINVOKE.StepGeom_Array1OfTrimmingSelect_ChangeValue(swigCPtr, Index), false, this);
     return ret;
   }
 
