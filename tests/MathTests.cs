@@ -58,6 +58,23 @@ public class MathTests {
   }
 
   [Fact]
+  public void ACroutInverseKeepsItsDecompositionAlive() {
+    WeakReference crout;
+    math_Matrix inverse = CroutInverse(Matrix(new double[] { 2, 0, 0 }, new double[] { 0, 4, 0 }, new double[] { 0, 0, 8 }), out crout);
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
+    Assert.True(crout.IsAlive);
+    Assert.Equal(0.125, inverse.Value(3, 3), 9);
+  }
+
+  [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+  static math_Matrix CroutInverse(math_Matrix a, out WeakReference crout) {
+    var decomposition = new math_Crout(a);
+    crout = new WeakReference(decomposition);
+    return decomposition.Inverse();
+  }
+
+  [Fact]
   public void UzawaFindsTheNearestPointOnAConstraint() {
     // The point nearest to (0, 0) with x + y = 2 is (1, 1).
     var cont = new math_Matrix(1, 1, 1, 2);

@@ -67,7 +67,7 @@ public class math_Crout : IDisposable {
   public math_Matrix Inverse() {
     // The returned matrix is not owned (false) and points into this decomposition, so it becomes
     // invalid once this object is disposed.
-    math_Matrix ret = new math_Matrix(SWIG.BribeNo691PINVOKE.math_Crout_Inverse(swigCPtr), false);
+    math_Matrix ret = new math_Matrix(SWIG.BribeNo691PINVOKE.math_Crout_Inverse(swigCPtr), false, this);
     return ret;
   }
 
