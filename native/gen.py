@@ -29,7 +29,6 @@ NS = re.compile(r"namespace\s+([\w.]+)")
 
 
 def strip_comments(text):
-    text = re.sub(r"\b_(?:ns)?\d+\.", "", text)  # using-aliases of namespaces
     return re.sub(r"//[^\n]*|/\*.*?\*/", lambda m: re.sub(r"[^\n]", " ", m.group()), text, flags=re.S)
 
 

@@ -1,6 +1,4 @@
 namespace TColgp {
-    using _ns4 = global::SWIG;
-    using _ns5 = global::Standard;
 
     /// <summary>
     /// C# managed wrapper for the native C++ type TColgp_HArray2OfXY.
@@ -20,19 +18,19 @@ namespace TColgp {
         /// R1..R2 are inclusive row bounds and C1..C2 inclusive column bounds. For example, (1, 3,
         /// 1, 4) gives 3 rows and 4 columns, so ColLength is 3 and RowLength is 4.
         /// </summary>
-        public TColgp_HArray2OfXY(int R1, int R2, int C1, int C2) : this(_ns4.BribeNo691PINVOKE.new_TColgp_HArray2OfXY__SWIG_0(R1, R2, C1, C2), true) {
+        public TColgp_HArray2OfXY(int R1, int R2, int C1, int C2) : this(SWIG.BribeNo691PINVOKE.new_TColgp_HArray2OfXY__SWIG_0(R1, R2, C1, C2), true) {
         }
 
-        public TColgp_HArray2OfXY(int R1, int R2, int C1, int C2, gp.gp_XY V) : this(_ns4.BribeNo691PINVOKE.new_TColgp_HArray2OfXY__SWIG_1(R1, R2, C1, C2, gp.gp_XY.getCPtr(V)), true) {
-            if (_ns4.BribeNo691PINVOKE.SWIGPendingException.Pending) throw _ns4.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+        public TColgp_HArray2OfXY(int R1, int R2, int C1, int C2, gp.gp_XY V) : this(SWIG.BribeNo691PINVOKE.new_TColgp_HArray2OfXY__SWIG_1(R1, R2, C1, C2, gp.gp_XY.getCPtr(V)), true) {
+            if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
         }
 
         /// <summary>
         /// Value initialisation.
         /// </summary>
         public void Init(gp.gp_XY V) {
-            _ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_Init(swigCPtr, gp.gp_XY.getCPtr(V));
-            if (_ns4.BribeNo691PINVOKE.SWIGPendingException.Pending) throw _ns4.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+            SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_Init(swigCPtr, gp.gp_XY.getCPtr(V));
+            if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
         }
 
         /// <summary>
@@ -40,7 +38,7 @@ namespace TColgp {
         /// </summary>
         public int ColLength() {
             // The name counts the entries down one column, which is the number of rows.
-            int ret = _ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_ColLength(swigCPtr);
+            int ret = SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_ColLength(swigCPtr);
             return ret;
         }
 
@@ -48,7 +46,7 @@ namespace TColgp {
         /// Returns the number of columns for this table.
         /// </summary>
         public int RowLength() {
-            int ret = _ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_RowLength(swigCPtr);
+            int ret = SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_RowLength(swigCPtr);
             return ret;
         }
 
@@ -56,7 +54,7 @@ namespace TColgp {
         /// Returns the column number of the first element of this array.
         /// </summary>
         public int LowerCol() {
-            int ret = _ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_LowerCol(swigCPtr);
+            int ret = SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_LowerCol(swigCPtr);
             return ret;
         }
 
@@ -64,7 +62,7 @@ namespace TColgp {
         /// Returns the row number of the first element of this array.
         /// </summary>
         public int LowerRow() {
-            int ret = _ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_LowerRow(swigCPtr);
+            int ret = SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_LowerRow(swigCPtr);
             return ret;
         }
 
@@ -72,7 +70,7 @@ namespace TColgp {
         /// Returns the column number of the last element of this array.
         /// </summary>
         public int UpperCol() {
-            int ret = _ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_UpperCol(swigCPtr);
+            int ret = SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_UpperCol(swigCPtr);
             return ret;
         }
 
@@ -80,7 +78,7 @@ namespace TColgp {
         /// Returns the row number of the last element of this array.
         /// </summary>
         public int UpperRow() {
-            int ret = _ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_UpperRow(swigCPtr);
+            int ret = SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_UpperRow(swigCPtr);
             return ret;
         }
 
@@ -89,14 +87,14 @@ namespace TColgp {
         /// Warning: It can change the aim of TShared instance
         /// </summary>
         public void SetValue(int Row, int Col, gp.gp_XY Value) {
-            _ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_SetValue(swigCPtr, Row, Col, gp.gp_XY.getCPtr(Value));
-            if (_ns4.BribeNo691PINVOKE.SWIGPendingException.Pending) throw _ns4.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+            SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_SetValue(swigCPtr, Row, Col, gp.gp_XY.getCPtr(Value));
+            if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
         }
 
         public gp.gp_XY Value(int Row, int Col) {
             // The returned gp_XY is a non-owning view of the stored element, not a copy, with this
             // array as parent to keep the array wrapper alive.
-            gp.gp_XY ret = new gp.gp_XY(_ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_Value(swigCPtr, Row, Col), false, this);
+            gp.gp_XY ret = new gp.gp_XY(SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_Value(swigCPtr, Row, Col), false, this);
             return ret;
         }
 
@@ -105,7 +103,7 @@ namespace TColgp {
         /// </summary>
         public gp.gp_XY ChangeValue(int Row, int Col) {
             // Writes made through this view change the element inside the array.
-            gp.gp_XY ret = new gp.gp_XY(_ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_ChangeValue(swigCPtr, Row, Col), false, this);
+            gp.gp_XY ret = new gp.gp_XY(SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_ChangeValue(swigCPtr, Row, Col), false, this);
             return ret;
         }
 
@@ -115,7 +113,7 @@ namespace TColgp {
         public TColgp_Array2OfXY Array2() {
             // The returned array shares storage with this handle array and owns nothing, so
             // disposing it leaves the data in place.
-            TColgp_Array2OfXY ret = new TColgp_Array2OfXY(_ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_Array2(swigCPtr), false, this);
+            TColgp_Array2OfXY ret = new TColgp_Array2OfXY(SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_Array2(swigCPtr), false, this);
             return ret;
         }
 
@@ -124,31 +122,31 @@ namespace TColgp {
         /// Warning: It can change the aim of THArray instance
         /// </summary>
         public TColgp_Array2OfXY ChangeArray2() {
-            TColgp_Array2OfXY ret = new TColgp_Array2OfXY(_ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_ChangeArray2(swigCPtr), false, this);
+            TColgp_Array2OfXY ret = new TColgp_Array2OfXY(SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_ChangeArray2(swigCPtr), false, this);
             return ret;
         }
 
         /// <summary>
         /// Returns type information for TColgp_HArray2OfXY.
         /// </summary>
-        public override _ns5.Standard_Type DynamicType() {
-            _ns5.Standard_Type ret = new _ns5.Standard_Type(_ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_DynamicType(swigCPtr), true);
+        public override Standard.Standard_Type DynamicType() {
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_DynamicType(swigCPtr), true);
             return ret;
         }
 
-        public static TColgp_HArray2OfXY DownCast(_ns5.Standard_Transient T) {
+        public static TColgp_HArray2OfXY DownCast(Standard.Standard_Transient T) {
             // Never null: when T is not this type, inspect the wrapped pointer rather than the
             // reference.
-            TColgp_HArray2OfXY ret = new TColgp_HArray2OfXY(_ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_DownCast(_ns5.Standard_Transient.getCPtr(T)), true);
-            if (_ns4.BribeNo691PINVOKE.SWIGPendingException.Pending) throw _ns4.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+            TColgp_HArray2OfXY ret = new TColgp_HArray2OfXY(SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
+            if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
         /// <summary>
         /// Returns type information for TColgp_HArray2OfXY.
         /// </summary>
-        public static _ns5.Standard_Type TypeOf() {
-            _ns5.Standard_Type ret = new _ns5.Standard_Type(_ns4.BribeNo691PINVOKE.TColgp_HArray2OfXY_TypeOf(), true);
+        public static Standard.Standard_Type TypeOf() {
+            Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo691PINVOKE.TColgp_HArray2OfXY_TypeOf(), true);
             return ret;
         }
     }

@@ -1,13 +1,11 @@
 namespace TShort {
-    using _ns0 = global::System;
-    using _ns4 = global::SWIG;
 
     /// <summary>
     /// C# managed wrapper for the native C++ type TShort_Array1OfShortReal.
     /// </summary>
     public class TShort_Array1OfShortReal : global::System.IDisposable
     {
-        private _ns0.Runtime.InteropServices.HandleRef swigCPtr;
+        private global::System.Runtime.InteropServices.HandleRef swigCPtr;
         protected bool swigCMemOwn;
         /// <summary>
         /// Holds the object that owns the native memory when this wrapper is only a view. This
@@ -17,22 +15,22 @@ namespace TShort {
 
         internal TShort_Array1OfShortReal(global::System.IntPtr cPtr, bool cMemoryOwn) {
             swigCMemOwn = cMemoryOwn;
-            swigCPtr = new _ns0.Runtime.InteropServices.HandleRef(this, cPtr);
+            swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
 
         }
 
         internal TShort_Array1OfShortReal(global::System.IntPtr cPtr, bool cMemoryOwn, global::System.Object Parent) {
             swigCMemOwn = cMemoryOwn;
-            swigCPtr = new _ns0.Runtime.InteropServices.HandleRef(this, cPtr);
+            swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
             // The parent is kept only for non-owning wrappers; an owning wrapper frees its own
             // memory and needs no anchor.
             if (!cMemoryOwn)  swigParent = Parent;
         }
 
-        internal static _ns0.Runtime.InteropServices.HandleRef getCPtr(TShort_Array1OfShortReal obj) {
+        internal static global::System.Runtime.InteropServices.HandleRef getCPtr(TShort_Array1OfShortReal obj) {
             // A null wrapper maps to a zero handle, so passing null reaches the native call as a
             // null pointer instead of throwing NullReferenceException here.
-            return (obj == null) ? new _ns0.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+            return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
         }
 
         ~TShort_Array1OfShortReal() {
@@ -46,14 +44,14 @@ namespace TShort {
             // The lock serialises Dispose calls. Clearing swigCMemOwn before the native delete
             // ensures the delete runs at most once, even if Dispose is entered again.
             lock(this) {
-                if(swigCPtr.Handle != _ns0.IntPtr.Zero) {
+                if(swigCPtr.Handle != global::System.IntPtr.Zero) {
                     if(swigCMemOwn) {
                         swigCMemOwn = false;
-                        _ns4.BribeNo691PINVOKE.delete_TShort_Array1OfShortReal(swigCPtr);
+                        SWIG.BribeNo691PINVOKE.delete_TShort_Array1OfShortReal(swigCPtr);
                     }
                     // The zero handle makes a second Dispose do nothing. Later method calls on
                     // this wrapper pass a null pointer to native code.
-                    swigCPtr = new _ns0.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+                    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
                 }
                 global::System.GC.SuppressFinalize(this);
             }
@@ -62,20 +60,20 @@ namespace TShort {
         /// <summary>
         /// Constructors to build the array. Low is the lower bound, Up is the upper bound and Item is the init value.
         /// </summary>
-        public TShort_Array1OfShortReal(int Low, int Up) : this(_ns4.BribeNo691PINVOKE.new_TShort_Array1OfShortReal__SWIG_0(Low, Up), true) {
+        public TShort_Array1OfShortReal(int Low, int Up) : this(SWIG.BribeNo691PINVOKE.new_TShort_Array1OfShortReal__SWIG_0(Low, Up), true) {
         }
 
         /// <summary>
         /// Bounds are inclusive: Low 1 and Up 5 give Length 5, with every element set to Item.
         /// </summary>
-        public TShort_Array1OfShortReal(float Item, int Low, int Up) : this(_ns4.BribeNo691PINVOKE.new_TShort_Array1OfShortReal__SWIG_1(Item, Low, Up), true) {
+        public TShort_Array1OfShortReal(float Item, int Low, int Up) : this(SWIG.BribeNo691PINVOKE.new_TShort_Array1OfShortReal__SWIG_1(Item, Low, Up), true) {
         }
 
         /// <summary>
         /// Set each item value of <myself> to <V>.
         /// </summary>
         public void Init(float V) {
-            _ns4.BribeNo691PINVOKE.TShort_Array1OfShortReal_Init(swigCPtr, V);
+            SWIG.BribeNo691PINVOKE.TShort_Array1OfShortReal_Init(swigCPtr, V);
         }
 
         /// <summary>
@@ -84,14 +82,14 @@ namespace TShort {
         public void Destroy() {
             // Frees the element storage but keeps the wrapper's pointer. IsAllocated then reports
             // False, and Dispose is still needed.
-            _ns4.BribeNo691PINVOKE.TShort_Array1OfShortReal_Destroy(swigCPtr);
+            SWIG.BribeNo691PINVOKE.TShort_Array1OfShortReal_Destroy(swigCPtr);
         }
 
         /// <summary>
         /// Returns False if the array has been destroyed.
         /// </summary>
         public bool IsAllocated() {
-            bool ret = _ns4.BribeNo691PINVOKE.TShort_Array1OfShortReal_IsAllocated(swigCPtr);
+            bool ret = SWIG.BribeNo691PINVOKE.TShort_Array1OfShortReal_IsAllocated(swigCPtr);
             return ret;
         }
 
@@ -101,8 +99,8 @@ namespace TShort {
         public TShort_Array1OfShortReal Assign(TShort_Array1OfShortReal Other) {
             // The result is a non-owning view with this wrapper as parent, not a new array, so
             // disposing it never deletes native memory.
-            TShort_Array1OfShortReal ret = new TShort_Array1OfShortReal(_ns4.BribeNo691PINVOKE.TShort_Array1OfShortReal_Assign(swigCPtr, TShort_Array1OfShortReal.getCPtr(Other)), false, this);
-            if (_ns4.BribeNo691PINVOKE.SWIGPendingException.Pending) throw _ns4.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+            TShort_Array1OfShortReal ret = new TShort_Array1OfShortReal(SWIG.BribeNo691PINVOKE.TShort_Array1OfShortReal_Assign(swigCPtr, TShort_Array1OfShortReal.getCPtr(Other)), false, this);
+            if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
@@ -110,7 +108,7 @@ namespace TShort {
         /// Size query.
         /// </summary>
         public int Length() {
-            int ret = _ns4.BribeNo691PINVOKE.TShort_Array1OfShortReal_Length(swigCPtr);
+            int ret = SWIG.BribeNo691PINVOKE.TShort_Array1OfShortReal_Length(swigCPtr);
             return ret;
         }
 
@@ -118,7 +116,7 @@ namespace TShort {
         /// Returns the lower bound of the array.
         /// </summary>
         public int Lower() {
-            int ret = _ns4.BribeNo691PINVOKE.TShort_Array1OfShortReal_Lower(swigCPtr);
+            int ret = SWIG.BribeNo691PINVOKE.TShort_Array1OfShortReal_Lower(swigCPtr);
             return ret;
         }
 
@@ -126,7 +124,7 @@ namespace TShort {
         /// returns the upper bound of the array.
         /// </summary>
         public int Upper() {
-            int ret = _ns4.BribeNo691PINVOKE.TShort_Array1OfShortReal_Upper(swigCPtr);
+            int ret = SWIG.BribeNo691PINVOKE.TShort_Array1OfShortReal_Upper(swigCPtr);
             return ret;
         }
 
@@ -134,17 +132,17 @@ namespace TShort {
         /// Modifier and selectors.
         /// </summary>
         public void SetValue(int Index, float Value) {
-            _ns4.BribeNo691PINVOKE.TShort_Array1OfShortReal_SetValue(swigCPtr, Index, Value);
+            SWIG.BribeNo691PINVOKE.TShort_Array1OfShortReal_SetValue(swigCPtr, Index, Value);
         }
 
         public float Value(int Index) {
-            return _ns4.BribeNo691PINVOKE.TShort_Array1OfShortReal_Value(swigCPtr, Index);
+            return SWIG.BribeNo691PINVOKE.TShort_Array1OfShortReal_Value(swigCPtr, Index);
         }
 
         public float ChangeValue(int Index) {
             // The float comes back by value, so changing it does not touch the array; use SetValue
             // to write.
-            return _ns4.BribeNo691PINVOKE.TShort_Array1OfShortReal_ChangeValue(swigCPtr, Index);
+            return SWIG.BribeNo691PINVOKE.TShort_Array1OfShortReal_ChangeValue(swigCPtr, Index);
         }
 
     }

@@ -1,6 +1,4 @@
 namespace TopTools {
-    using _ns0 = global::System;
-    using _ns4 = global::SWIG;
 
     /// <summary>
     /// C# managed wrapper for the native C++ type TopTools_DataMapOfShapeListOfShape.
@@ -11,22 +9,22 @@ namespace TopTools {
         /// This field holds the pointer to the map itself. The base class keeps the upcast pointer,
         /// and both refer to the same native object.
         /// </summary>
-        private _ns0.Runtime.InteropServices.HandleRef swigCPtr;
+        private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 
         /// <summary>
         /// The base must receive the upcast pointer, not cPtr, because the base-class part of a
         /// native object can sit at a different address.
         /// </summary>
-        internal TopTools_DataMapOfShapeListOfShape(global::System.IntPtr cPtr, bool cMemoryOwn) : base(_ns4.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_SWIGUpcast(cPtr), cMemoryOwn) {
-            swigCPtr = new _ns0.Runtime.InteropServices.HandleRef(this, cPtr);
+        internal TopTools_DataMapOfShapeListOfShape(global::System.IntPtr cPtr, bool cMemoryOwn) : base(SWIG.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_SWIGUpcast(cPtr), cMemoryOwn) {
+            swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
 
-        internal TopTools_DataMapOfShapeListOfShape(global::System.IntPtr cPtr, bool cMemoryOwn, global::System.Object Parent) : base(_ns4.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_SWIGUpcast(cPtr), cMemoryOwn, Parent) {
-            swigCPtr = new _ns0.Runtime.InteropServices.HandleRef(this, cPtr);
+        internal TopTools_DataMapOfShapeListOfShape(global::System.IntPtr cPtr, bool cMemoryOwn, global::System.Object Parent) : base(SWIG.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_SWIGUpcast(cPtr), cMemoryOwn, Parent) {
+            swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
 
-        internal static _ns0.Runtime.InteropServices.HandleRef getCPtr(TopTools_DataMapOfShapeListOfShape obj) {
-            return (obj == null) ? new _ns0.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+        internal static global::System.Runtime.InteropServices.HandleRef getCPtr(TopTools_DataMapOfShapeListOfShape obj) {
+            return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
         }
 
         ~TopTools_DataMapOfShapeListOfShape() {
@@ -41,12 +39,12 @@ namespace TopTools {
             // swigCMemOwn is the inherited flag and is cleared first, so base.Dispose afterwards
             // finds nothing left to own.
             lock(this) {
-                if(swigCPtr.Handle != _ns0.IntPtr.Zero) {
+                if(swigCPtr.Handle != global::System.IntPtr.Zero) {
                     if(swigCMemOwn) {
                         swigCMemOwn = false;
-                        _ns4.BribeNo691PINVOKE.delete_TopTools_DataMapOfShapeListOfShape(swigCPtr);
+                        SWIG.BribeNo691PINVOKE.delete_TopTools_DataMapOfShapeListOfShape(swigCPtr);
                     }
-                    swigCPtr = new _ns0.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+                    swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
                 }
                 global::System.GC.SuppressFinalize(this);
                 base.Dispose();
@@ -56,13 +54,13 @@ namespace TopTools {
         /// <summary>
         /// NbBuckets is only the starting bucket count; ReSize can change it later.
         /// </summary>
-        public TopTools_DataMapOfShapeListOfShape(int NbBuckets) : this(_ns4.BribeNo691PINVOKE.new_TopTools_DataMapOfShapeListOfShape__SWIG_0(NbBuckets), true) {
+        public TopTools_DataMapOfShapeListOfShape(int NbBuckets) : this(SWIG.BribeNo691PINVOKE.new_TopTools_DataMapOfShapeListOfShape__SWIG_0(NbBuckets), true) {
         }
 
         /// <summary>
         /// Empty constructor - For use by Move semantics
         /// </summary>
-        public TopTools_DataMapOfShapeListOfShape() : this(_ns4.BribeNo691PINVOKE.new_TopTools_DataMapOfShapeListOfShape__SWIG_1(), true) {
+        public TopTools_DataMapOfShapeListOfShape() : this(SWIG.BribeNo691PINVOKE.new_TopTools_DataMapOfShapeListOfShape__SWIG_1(), true) {
         }
 
         /// <summary>
@@ -71,8 +69,8 @@ namespace TopTools {
         public TopTools_DataMapOfShapeListOfShape Assign(TopTools_DataMapOfShapeListOfShape Other) {
             // The result is a non-owning view with this wrapper as parent; disposing it never
             // deletes the map.
-            TopTools_DataMapOfShapeListOfShape ret = new TopTools_DataMapOfShapeListOfShape(_ns4.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_Assign(swigCPtr, TopTools_DataMapOfShapeListOfShape.getCPtr(Other)), false, this);
-            if (_ns4.BribeNo691PINVOKE.SWIGPendingException.Pending) throw _ns4.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+            TopTools_DataMapOfShapeListOfShape ret = new TopTools_DataMapOfShapeListOfShape(SWIG.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_Assign(swigCPtr, TopTools_DataMapOfShapeListOfShape.getCPtr(Other)), false, this);
+            if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
@@ -80,22 +78,22 @@ namespace TopTools {
         /// Size Management
         /// </summary>
         public void ReSize(int NbBuckets) {
-            _ns4.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_ReSize(swigCPtr, NbBuckets);
+            SWIG.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_ReSize(swigCPtr, NbBuckets);
         }
 
         /// <summary>
         /// Clear data.
         /// </summary>
         public void Clear() {
-            _ns4.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_Clear(swigCPtr);
+            SWIG.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_Clear(swigCPtr);
         }
 
         /// <summary>
         /// Bind
         /// </summary>
         public bool Bind(TopoDS.TopoDS_Shape K, TopTools_ListOfShape I) {
-            bool ret = _ns4.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_Bind(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K), TopTools_ListOfShape.getCPtr(I));
-            if (_ns4.BribeNo691PINVOKE.SWIGPendingException.Pending) throw _ns4.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+            bool ret = SWIG.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_Bind(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K), TopTools_ListOfShape.getCPtr(I));
+            if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
@@ -103,8 +101,8 @@ namespace TopTools {
         /// IsBound
         /// </summary>
         public bool IsBound(TopoDS.TopoDS_Shape K) {
-            bool ret = _ns4.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_IsBound(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K));
-            if (_ns4.BribeNo691PINVOKE.SWIGPendingException.Pending) throw _ns4.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+            bool ret = SWIG.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_IsBound(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K));
+            if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
@@ -112,8 +110,8 @@ namespace TopTools {
         /// UnBind
         /// </summary>
         public bool UnBind(TopoDS.TopoDS_Shape K) {
-            bool ret = _ns4.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_UnBind(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K));
-            if (_ns4.BribeNo691PINVOKE.SWIGPendingException.Pending) throw _ns4.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+            bool ret = SWIG.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_UnBind(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K));
+            if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
@@ -123,8 +121,8 @@ namespace TopTools {
         public TopTools_ListOfShape Find(TopoDS.TopoDS_Shape K) {
             // The returned list is a non-owning view of the list held in the map. The parent link
             // keeps this map wrapper alive, but the list itself lives in the map's storage.
-            TopTools_ListOfShape ret = new TopTools_ListOfShape(_ns4.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_Find(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K)), false, this);
-            if (_ns4.BribeNo691PINVOKE.SWIGPendingException.Pending) throw _ns4.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+            TopTools_ListOfShape ret = new TopTools_ListOfShape(SWIG.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_Find(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K)), false, this);
+            if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
@@ -134,8 +132,8 @@ namespace TopTools {
         public TopTools_ListOfShape ChangeFind(TopoDS.TopoDS_Shape K) {
             // The same view rules as Find apply, and changes made through the returned list act on
             // the list stored in the map.
-            TopTools_ListOfShape ret = new TopTools_ListOfShape(_ns4.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_ChangeFind(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K)), false, this);
-            if (_ns4.BribeNo691PINVOKE.SWIGPendingException.Pending) throw _ns4.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
+            TopTools_ListOfShape ret = new TopTools_ListOfShape(SWIG.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_ChangeFind(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K)), false, this);
+            if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
 
@@ -145,14 +143,14 @@ namespace TopTools {
         public global::System.IntPtr Find1(TopoDS.TopoDS_Shape K) {
             // Returns a raw address with no wrapper and no pending-exception check; nothing on the
             // managed side takes ownership of it.
-            return _ns4.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_Find1(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K));
+            return SWIG.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_Find1(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K));
         }
 
         /// <summary>
         /// ChangeFind
         /// </summary>
         public global::System.IntPtr ChangeFind1(TopoDS.TopoDS_Shape K) {
-            return _ns4.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_ChangeFind1(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K));
+            return SWIG.BribeNo691PINVOKE.TopTools_DataMapOfShapeListOfShape_ChangeFind1(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(K));
         }
     }
 }
