@@ -34,7 +34,7 @@ public class AIS_OffsetDimension : AIS_Relation {
   }
 
   public override AIS_KindOfDimension KindOfDimension() {
-    AIS_KindOfDimension ret = (AIS_KindOfDimension)Enum.ToObject(typeof(AIS_KindOfDimension), SWIG.BribeNo691PINVOKE.AIS_OffsetDimension_KindOfDimension(swigCPtr));
+    AIS_KindOfDimension ret = (AIS_KindOfDimension)SWIG.BribeNo691PINVOKE.AIS_OffsetDimension_KindOfDimension(swigCPtr);
     return ret;
   }
 

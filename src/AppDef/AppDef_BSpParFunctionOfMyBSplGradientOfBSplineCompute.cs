@@ -123,15 +123,15 @@ public class AppDef_BSpParFunctionOfMyBSplGradientOfBSplineCompute : math_Multip
   }
 
   public AppParCurves.AppParCurves_Constraint FirstConstraint(SWIG.SWIGTYPE_p_Handle_AppParCurves_HArray1OfConstraintCouple TheConstraints, int FirstPoint) {
-    // The native int is converted with Enum.ToObject, which does not check range. A value outside
-    // the enum is passed through unchanged.
-    AppParCurves.AppParCurves_Constraint ret = (AppParCurves.AppParCurves_Constraint)Enum.ToObject(typeof(AppParCurves.AppParCurves_Constraint), SWIG.BribeNo691PINVOKE.AppDef_BSpParFunctionOfMyBSplGradientOfBSplineCompute_FirstConstraint(swigCPtr, SWIG.SWIGTYPE_p_Handle_AppParCurves_HArray1OfConstraintCouple.getCPtr(TheConstraints), FirstPoint));
+    // The native int is cast to the enum, which does not check range. A value outside the enum is
+    // passed through unchanged.
+    AppParCurves.AppParCurves_Constraint ret = (AppParCurves.AppParCurves_Constraint)SWIG.BribeNo691PINVOKE.AppDef_BSpParFunctionOfMyBSplGradientOfBSplineCompute_FirstConstraint(swigCPtr, SWIG.SWIGTYPE_p_Handle_AppParCurves_HArray1OfConstraintCouple.getCPtr(TheConstraints), FirstPoint);
     if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public AppParCurves.AppParCurves_Constraint LastConstraint(SWIG.SWIGTYPE_p_Handle_AppParCurves_HArray1OfConstraintCouple TheConstraints, int LastPoint) {
-    AppParCurves.AppParCurves_Constraint ret = (AppParCurves.AppParCurves_Constraint)Enum.ToObject(typeof(AppParCurves.AppParCurves_Constraint), SWIG.BribeNo691PINVOKE.AppDef_BSpParFunctionOfMyBSplGradientOfBSplineCompute_LastConstraint(swigCPtr, SWIG.SWIGTYPE_p_Handle_AppParCurves_HArray1OfConstraintCouple.getCPtr(TheConstraints), LastPoint));
+    AppParCurves.AppParCurves_Constraint ret = (AppParCurves.AppParCurves_Constraint)SWIG.BribeNo691PINVOKE.AppDef_BSpParFunctionOfMyBSplGradientOfBSplineCompute_LastConstraint(swigCPtr, SWIG.SWIGTYPE_p_Handle_AppParCurves_HArray1OfConstraintCouple.getCPtr(TheConstraints), LastPoint);
     if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

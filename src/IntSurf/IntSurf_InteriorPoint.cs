@@ -19,7 +19,7 @@ public class IntSurf_InteriorPoint : global::System.IDisposable {
   /// A non-owning view keeps a reference to Parent so the GC cannot free the owner while this
   /// object still points into its memory.
   /// </summary>
-  internal IntSurf_InteriorPoint(global::System.IntPtr cPtr, bool cMemoryOwn, /*OwnerClassRef*/ object Parent) {
+  internal IntSurf_InteriorPoint(global::System.IntPtr cPtr, bool cMemoryOwn, object Parent) {
     swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);
     if (!cMemoryOwn) swigParent = Parent;
