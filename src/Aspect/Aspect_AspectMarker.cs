@@ -42,8 +42,7 @@ public class Aspect_AspectMarker : MMgt.MMgt_TShared {
   }
 
   public static new Aspect_AspectMarker DownCast(Standard.Standard_Transient T) {
-    // The result owns the returned pointer; a failed native cast throws via the pending exception
-    // check.
+    // The result owns the returned pointer; after a failed cast it holds a zero pointer.
     global::Aspect.Aspect_AspectMarker ret = new global::Aspect.Aspect_AspectMarker(BribeNo691PINVOKE.Aspect_AspectMarker_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
     if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -102,8 +102,7 @@ public class BRepCheck_Result : MMgt.MMgt_TShared {
   }
 
   public static BRepCheck_Result DownCast(global::Standard.Standard_Transient T) {
-    // The wrapper owns the returned pointer; a failed cast in native code surfaces as a pending
-    // exception thrown here.
+    // The wrapper owns the returned pointer; after a failed cast it holds a zero pointer.
     global::BRepCheck.BRepCheck_Result ret = new global::BRepCheck.BRepCheck_Result(BribeNo691PINVOKE.BRepCheck_Result_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
     if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -52,8 +52,8 @@ public class ShapeExtend_BasicMsgRegistrator : MMgt.MMgt_TShared {
   }
 
   /// <summary>
-  /// A pending native exception is thrown before the wrapper is returned, so the caller never
-  /// receives a wrapper from a failed downcast.
+  /// A pending native exception is thrown before the wrapper is returned; a failed downcast
+  /// returns a wrapper that holds a zero pointer.
   /// </summary>
   public static ShapeExtend_BasicMsgRegistrator DownCast(Standard.Standard_Transient T) {
     ShapeExtend_BasicMsgRegistrator ret = new ShapeExtend_BasicMsgRegistrator(SWIG.BribeNo691PINVOKE.ShapeExtend_BasicMsgRegistrator_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
