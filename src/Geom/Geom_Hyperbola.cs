@@ -59,10 +59,9 @@ public class Geom_Hyperbola : Geom_Conic {
   }
 
   public gp.gp_Hypr Hypr() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Hypr(swigCPtr);
     // The native call hands back a new value object, so the wrapper owns it and disposing it does
     // not touch this curve.
-    gp.gp_Hypr ret = new gp.gp_Hypr(cPtr, true);
+    gp.gp_Hypr ret = new gp.gp_Hypr(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Hypr(swigCPtr), true);
     return ret;
   }
 
@@ -92,38 +91,32 @@ public class Geom_Hyperbola : Geom_Conic {
   }
 
   public gp.gp_Ax1 Asymptote1() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Asymptote1(swigCPtr);
-    gp.gp_Ax1 ret = new gp.gp_Ax1(cPtr, true);
+    gp.gp_Ax1 ret = new gp.gp_Ax1(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Asymptote1(swigCPtr), true);
     return ret;
   }
 
   public gp.gp_Ax1 Asymptote2() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Asymptote2(swigCPtr);
-    gp.gp_Ax1 ret = new gp.gp_Ax1(cPtr, true);
+    gp.gp_Ax1 ret = new gp.gp_Ax1(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Asymptote2(swigCPtr), true);
     return ret;
   }
 
   public gp.gp_Hypr ConjugateBranch1() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_ConjugateBranch1(swigCPtr);
-    gp.gp_Hypr ret = new gp.gp_Hypr(cPtr, true);
+    gp.gp_Hypr ret = new gp.gp_Hypr(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_ConjugateBranch1(swigCPtr), true);
     return ret;
   }
 
   public gp.gp_Hypr ConjugateBranch2() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_ConjugateBranch2(swigCPtr);
-    gp.gp_Hypr ret = new gp.gp_Hypr(cPtr, true);
+    gp.gp_Hypr ret = new gp.gp_Hypr(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_ConjugateBranch2(swigCPtr), true);
     return ret;
   }
 
   public gp.gp_Ax1 Directrix1() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Directrix1(swigCPtr);
-    gp.gp_Ax1 ret = new gp.gp_Ax1(cPtr, true);
+    gp.gp_Ax1 ret = new gp.gp_Ax1(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Directrix1(swigCPtr), true);
     return ret;
   }
 
   public gp.gp_Ax1 Directrix2() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Directrix2(swigCPtr);
-    gp.gp_Ax1 ret = new gp.gp_Ax1(cPtr, true);
+    gp.gp_Ax1 ret = new gp.gp_Ax1(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Directrix2(swigCPtr), true);
     return ret;
   }
 
@@ -138,14 +131,12 @@ public class Geom_Hyperbola : Geom_Conic {
   }
 
   public gp.gp_Pnt Focus1() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Focus1(swigCPtr);
-    gp.gp_Pnt ret = new gp.gp_Pnt(cPtr, true);
+    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Focus1(swigCPtr), true);
     return ret;
   }
 
   public gp.gp_Pnt Focus2() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Focus2(swigCPtr);
-    gp.gp_Pnt ret = new gp.gp_Pnt(cPtr, true);
+    gp.gp_Pnt ret = new gp.gp_Pnt(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Focus2(swigCPtr), true);
     return ret;
   }
 
@@ -160,8 +151,7 @@ public class Geom_Hyperbola : Geom_Conic {
   }
 
   public gp.gp_Hypr OtherBranch() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_OtherBranch(swigCPtr);
-    gp.gp_Hypr ret = new gp.gp_Hypr(cPtr, true);
+    gp.gp_Hypr ret = new gp.gp_Hypr(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_OtherBranch(swigCPtr), true);
     return ret;
   }
 
@@ -207,8 +197,7 @@ public class Geom_Hyperbola : Geom_Conic {
   /// exception is checked here.
   /// </summary>
   public override gp.gp_Vec DN(double U, int N) {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_DN(swigCPtr, U, N);
-    gp.gp_Vec ret = new gp.gp_Vec(cPtr, true);
+    gp.gp_Vec ret = new gp.gp_Vec(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_DN(swigCPtr, U, N), true);
     return ret;
   }
 
@@ -218,16 +207,14 @@ public class Geom_Hyperbola : Geom_Conic {
   }
 
   public override Geom_Geometry Copy() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Copy(swigCPtr);
     // The copy is wrapped as the general Geom_Geometry type, not Geom_Hyperbola; use DownCast to
     // get the hyperbola members back.
-    Geom_Geometry ret = new Geom_Geometry(cPtr, true);
+    Geom_Geometry ret = new Geom_Geometry(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_Copy(swigCPtr), true);
     return ret;
   }
 
   public override Standard.Standard_Type DynamicType() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_DynamicType(swigCPtr);
-    Standard.Standard_Type ret = new Standard.Standard_Type(cPtr, true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_DynamicType(swigCPtr), true);
     return ret;
   }
 
@@ -236,15 +223,13 @@ public class Geom_Hyperbola : Geom_Conic {
   /// downcast hands back no object, so callers should check the result before use.
   /// </summary>
   public static Geom_Hyperbola DownCast(Standard.Standard_Transient T) {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_DownCast(Standard.Standard_Transient.getCPtr(T));
-    Geom_Hyperbola ret = new Geom_Hyperbola(cPtr, true);
+    Geom_Hyperbola ret = new Geom_Hyperbola(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_DownCast(Standard.Standard_Transient.getCPtr(T)), true);
     if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static Standard.Standard_Type TypeOf() {
-    global::System.IntPtr cPtr = SWIG.BribeNo691PINVOKE.Geom_Hyperbola_TypeOf();
-    Standard.Standard_Type ret = new Standard.Standard_Type(cPtr, true);
+    Standard.Standard_Type ret = new Standard.Standard_Type(SWIG.BribeNo691PINVOKE.Geom_Hyperbola_TypeOf(), true);
     return ret;
   }
 
