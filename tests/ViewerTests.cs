@@ -62,7 +62,7 @@ public class ViewerTests : IClassFixture<ViewerFixture> {
   public void TheDumpedViewShowsTheBackgroundAndTheShape() {
     var shape = new AIS_Shape(ViewerFixture.Cylinder());
     f.Context.Display(shape, false);
-    f.Context.SetDisplayMode(shape, 1, false);
+    f.Context.SetDisplayMode(shape, (int)AIS_DisplayMode.AIS_Shaded, false);
     f.Context.SetColor(shape, Quantity_NameOfColor.Quantity_NOC_BLUE1, false);
     f.Viewer.ActivateGrid(Aspect_GridType.Aspect_GT_Rectangular, Aspect_GridDrawMode.Aspect_GDM_Lines);
     f.View.FitAll();
@@ -138,7 +138,7 @@ public class ViewerTests : IClassFixture<ViewerFixture> {
     foreach (var o in objects) f.Context.Remove(o, false);
 
     var shape = new AIS_Shape(ViewerFixture.Cylinder());
-    f.Context.Display(shape, 1, 0, false);
+    f.Context.Display(shape, (int)AIS_DisplayMode.AIS_Shaded, 0, false);
     f.View.FitAll();
     int x = ViewerFixture.Width / 2, y = ViewerFixture.Height * 4 / 5;
     Assert.Equal(AIS_StatusOfDetection.AIS_SOD_OnlyOneDetected, f.Context.MoveTo(x, y, f.View));
