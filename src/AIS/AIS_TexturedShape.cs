@@ -21,8 +21,8 @@ public class AIS_TexturedShape : AIS_Shape {
   }
 
   /// <summary>
-  /// The file name is passed as a native string. Only the pixmap path and the file path report
-  /// native errors through the pending-exception check.
+  /// The file name is passed as a native string. Of the setters, only this one, SetTexturePixMap,
+  /// SetColor and SetMaterial report native errors through the pending-exception check.
   /// </summary>
   public virtual void SetTextureFileName(TCollection.TCollection_AsciiString theTextureFileName) {
     SWIG.BribeNo691PINVOKE.AIS_TexturedShape_SetTextureFileName(swigCPtr, TCollection.TCollection_AsciiString.getCPtr(theTextureFileName));

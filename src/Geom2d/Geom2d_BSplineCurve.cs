@@ -6,9 +6,8 @@ using TColgp;
 using SWIG;
 public class Geom2d_BSplineCurve : Geom2d_BoundedCurve  {
   /// <summary>
-  /// The native object is fully built in this chained call before the body runs, so the
-  /// pending-exception check in the body is the first point where a native failure can surface. If
-  /// it throws, the half-initialised wrapper already owns the native pointer it was given.
+  /// Wraps an existing native pointer; cMemoryOwn says whether this wrapper owns it. No
+  /// pending-exception check runs here.
   /// </summary>
   internal Geom2d_BSplineCurve(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
   }

@@ -3,7 +3,7 @@ using SWIG;
 namespace GeomFill {
   /// <summary>
   /// Section law that wraps a native lofting law. Every call forwards to native code through
-  /// swigCPtr, and a pending native error is rethrown as a .NET exception.
+  /// swigCPtr, and most calls rethrow a pending native error as a .NET exception.
   /// </summary>
   public class GeomFill_NSections : GeomFill_SectionLaw {
     internal GeomFill_NSections(global::System.IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {

@@ -27,7 +27,7 @@ public class GeomPlate_Surface : Geom.Geom_Surface {
   }
 
   /// <summary>
-  /// The reverse operations and the bound and continuity queries skip the pending-exception check,
+  /// The reverse operations and the continuity queries skip the pending-exception check,
   /// so a native error raised there is not rethrown here.
   /// </summary>
   public override void UReverse() {

@@ -52,10 +52,9 @@ namespace Graphic3d
 		public virtual void DisplayStructure(SWIG.SWIGTYPE_p_Graphic3d_CView theCView, Graphic3d.Graphic3d_Structure theStructure, int thePriority)
 		{
 			SWIG.BribeNo691PINVOKE.Graphic3d_GraphicDriver_DisplayStructure(swigCPtr, SWIG.SWIGTYPE_p_Graphic3d_CView.getCPtr(theCView), Standard.Standard_Transient.getCPtr(theStructure), thePriority);
-			// Every call that can raise a native error is followed by this check. The native side
-			// only records the error, and this line rethrows it as a managed exception. Dropping
-			// the check leaves the error pending, so it would surface later at some unrelated
-			// call.
+			// Most calls are followed by this check. The native side only records the error, and
+			// this line rethrows it as a managed exception. Dropping the check leaves the error
+			// pending, so it would surface later at some unrelated call.
 			if (SWIG.BribeNo691PINVOKE.SWIGPendingException.Pending) throw SWIG.BribeNo691PINVOKE.SWIGPendingException.Retrieve();
 		}
 
@@ -148,8 +147,9 @@ namespace Graphic3d
 		}
 
 		/// <summary>
-		/// The Redraw overloads share one native entry and differ only in how many area arguments
-		/// they pass. The shorter forms leave the missing trailing values to native defaults.
+		/// The Redraw overloads use separate native entries and differ only in how many area
+		/// arguments they pass. The shorter forms leave the missing trailing values to native
+		/// defaults.
 		/// </summary>
 		public virtual void Redraw(SWIG.SWIGTYPE_p_Graphic3d_CView theCView, SWIG.SWIGTYPE_p_Aspect_CLayer2d theCUnderLayer, SWIG.SWIGTYPE_p_Aspect_CLayer2d theCOverLayer, int theX, int theY, int theWidth, int theHeight)
 		{

@@ -4,7 +4,7 @@ using SWIG;
 
 /// <summary>
 /// Manages the display, highlighting, layering and recomputing of structures. Each call forwards to
-/// the native manager, and native errors become .NET exceptions after the call returns.
+/// the native manager, and most calls turn native errors into .NET exceptions after they return.
 /// </summary>
 public class Graphic3d_StructureManager : MMgt.MMgt_TShared {
   internal Graphic3d_StructureManager(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {

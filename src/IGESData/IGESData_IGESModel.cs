@@ -12,16 +12,8 @@ namespace IGESData {
 		}
 		
 		/// <summary>
-		/// Method that prevents garbage collection on objects created only to be used in the shadow system.
+		/// Left empty, so this class releases nothing beyond what the base class does.
 		/// </summary>
-		/// <remarks>Callback functions force objects of objects used in the shadow system that are
-		/// create on the fly and are to be used only once per call to be created in memory and
-		/// saved on temporal structures. Also several of the temporal objects are created only to
-		/// be use with ToCPtr method. This pointers would be used as soon as the method is
-		/// completed and therefore the temporal structure removed from the stack, but are not used
-		/// in any way later on. Garbage collector with not of this cases into account could
-		/// prematurely dispose of objects used before time.
-		/// <para>(i.e. DirectorObject)(new My_API(false)).Method1().Method2();</para></remarks>
 		protected override void disposeUnused() {
 			// Nothing to dispose.
 		}

@@ -1,7 +1,8 @@
 namespace Interface {
 
 /// <summary>
-/// The state of an entity's data in a model: loaded, modified, unloaded, corrected, erroneous or unknown; the values are OCE's.
+/// The state of an entity's data in a model: OK, a load warning or failure, a data warning or
+/// failure, unloaded or unknown; the values are OCE's.
 /// </summary>
 public enum Interface_DataState {
   Interface_StateOK,

@@ -64,8 +64,8 @@ namespace Law
     }
 
     /// <summary>
-    /// Calls that pass only value types check no pending exception, so a native failure in them is
-    /// not rethrown here.
+    /// Calls that pass only value types by value check no pending exception, so a native failure
+    /// in them is not rethrown here.
     /// </summary>
     public void IncreaseDegree(int Degree)
     {

@@ -29,8 +29,8 @@ public class StepShape_SolidModel : StepGeom.StepGeom_GeometricRepresentationIte
   }
 
   /// <summary>
-  /// Wraps whatever pointer the native downcast returns with ownership; check for a pending native
-  /// error before using the result.
+  /// Wraps whatever pointer the native downcast returns with ownership and rethrows any pending
+  /// native error.
   /// </summary>
   public new static StepShape_SolidModel DownCast(Standard.Standard_Transient T) {
     StepShape_SolidModel ret = new StepShape_SolidModel(SWIG.BribeNo691PINVOKE.StepShape_SolidModel_DownCast(Standard.Standard_Transient.getCPtr(T)), true);

@@ -5,8 +5,7 @@ using System.Runtime.InteropServices;
 using SWIG;
 
 /// <summary>
-/// The root of the STEP to topology translators: tells whether the translation is done and its
-/// precision.
+/// The root of the STEP to topology translators: tells whether the translation is done.
 /// </summary>
 public class StepToTopoDS_Root : IDisposable {
   private HandleRef swigCPtr;

@@ -58,7 +58,7 @@ namespace TopTools {
         }
 
         /// <summary>
-        /// Empty constructor - For use by Move semantics
+        /// Uses the native default bucket count (1).
         /// </summary>
         public TopTools_DataMapOfShapeListOfShape() : this(SWIG.BribeNo691PINVOKE.new_TopTools_DataMapOfShapeListOfShape__SWIG_1(), true) {
         }

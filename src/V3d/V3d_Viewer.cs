@@ -182,7 +182,7 @@ checkTransientInheritance();
     /// </summary>
     public void SetViewOn(V3d_View View) {
       // Methods that pass a managed object's native pointer check for a pending native exception
-      // afterwards. Methods that pass only numbers or enums do not.
+      // afterwards. Methods that pass only numbers or enums by value do not.
       BribeNo691PINVOKE.V3d_Viewer_SetViewOn__SWIG_1(swigCPtr, Standard.Standard_Transient.getCPtr(View));
       if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
     }

@@ -41,7 +41,7 @@ public class XSControl_WorkSession : IFSelect.IFSelect_WorkSession {
   public void SetController(XSControl_Controller ctl) {
     BribeNo691PINVOKE.XSControl_WorkSession_SetController(swigCPtr, Standard.Standard_Transient.getCPtr(ctl));
     // Native exceptions are held as pending and rethrown right after the call. Methods without
-    // this check, such as ClearData, never rethrow from the native side.
+    // this check, such as ClearData, leave them pending for the next call that checks.
     if (BribeNo691PINVOKE.SWIGPendingException.Pending) throw BribeNo691PINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -104,7 +104,7 @@ public class XSControl_Writer : IDisposable {
 
   /// <summary>
   /// Transfers sh into the current model. Call this once per shape before WriteFile; the returned
-  /// status reports the outcome instead of an exception.
+  /// status reports the outcome, and a native failure is thrown.
   /// </summary>
   public IFSelect.IFSelect_ReturnStatus TransferShape(TopoDS.TopoDS_Shape sh, int mode) {
     IFSelect.IFSelect_ReturnStatus ret = (IFSelect.IFSelect_ReturnStatus)SWIG.BribeNo691PINVOKE.XSControl_Writer_TransferShape__SWIG_0(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(sh), mode);
@@ -119,8 +119,8 @@ public class XSControl_Writer : IDisposable {
   }
 
   /// <summary>
-  /// Saves the model built by earlier transfers. Failure is reported only through the returned
-  /// status, because no pending native exception is checked here.
+  /// Saves the model built by earlier transfers and returns the status. A native failure is not
+  /// checked here; it stays pending and is thrown by the next call that checks.
   /// </summary>
   public IFSelect.IFSelect_ReturnStatus WriteFile(string filename) {
     IFSelect.IFSelect_ReturnStatus ret = (IFSelect.IFSelect_ReturnStatus)SWIG.BribeNo691PINVOKE.XSControl_Writer_WriteFile(swigCPtr, filename);
